@@ -1,0 +1,16 @@
+namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
+{
+    /// <summary>
+    /// Single descriptor string, null until set and stored unchecked.
+    /// </summary>
+    public class AssessmentLanguage_Readable
+    {
+        #region Private Fields
+        private string _languageDescriptor;
+        #endregion
+
+        #region public fields
+        public string languageDescriptor { get => _languageDescriptor; set => _languageDescriptor = value; }
+        #endregion
+    }
+}

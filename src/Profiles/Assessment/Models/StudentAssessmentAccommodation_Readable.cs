@@ -1,0 +1,14 @@
+using System.ComponentModel.DataAnnotations;
+using Renteno.Ods.Sdk.Abstractions.Models;
+
+namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
+{
+    public class StudentAssessmentAccommodation_Readable
+    {
+		/// <summary>
+		/// Accommodation given for this assessment, carried as a descriptor string rather than a
+		/// typed value.
+		/// </summary>
+		public string accommodationDescriptor { get; set; }
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Renteno.Ods.Sdk.Abstractions.Models;
+
+namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
+{
+    public class StudentAssessmentActionAssessmentOutcome_Writable
+    {
+        public string actionAssessmentOutcomeLevelDescriptor { get; set; }
+
+        /// <summary>
+        /// Null leaves the flag unset, which differs from an explicit false.
+        /// </summary>
+        public Nullable<bool> newActionAssessmentOutcome { get; set; }
+
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Renteno.Ods.Sdk.Abstractions.Models;
+
+namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
+{
+    public class StudentAssessmentKnowledgeSkillAssessmentOutcome_Readable
+    {
+		public string knowledgeSkillAssessmentOutcomeLevelDescriptor { get; set; }
+
+		/// <summary>
+		/// Null means not reported, which is not the same as false.
+		/// </summary>
+		public Nullable<bool> newKnowledgeSkillAssessmentOutcome { get; set; }
+	}
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+using Renteno.Ods.Sdk.Abstractions.Models;
+
+namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
+{
+    public class StudentAssessmentOverallSGP_Readable
+    {
+		/// <summary>
+		/// Held as text, so ordinal sorting puts "9" after "10"; parse it first.
+		/// </summary>
+		public string overallSGP { get; set; }
+
+		public string overallSGPLevelDescriptor { get; set; }
+	}
+}

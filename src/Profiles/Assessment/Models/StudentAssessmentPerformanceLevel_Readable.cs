@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Renteno.Ods.Sdk.Abstractions.Models;
+
+namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
+{
+    public class StudentAssessmentPerformanceLevel_Readable
+    {
+		public string performanceLevelDescriptor { get; set; }
+
+		/// <summary>
+		/// Null means no met or not-met value was reported.
+		/// </summary>
+		public Nullable<bool> performanceLevelMet { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Renteno.Ods.Sdk.Abstractions.Models;
+
+namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
+{
+    public class StudentAssessmentSchoolYear_Readable
+    {
+		/// <summary>
+		/// Null when the year is absent; read Value only after checking HasValue.
+		/// </summary>
+		public Nullable<int> schoolYear { get; set; }
+
+		public string schoolYearName { get; set; }
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Renteno.Ods.Sdk.Abstractions.Models;
+
+namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
+{
+    public class StudentAssessmentSchoolYear_Writable
+    {
+        /// <summary>
+        /// Nullable, so an unset year stays null rather than 0.
+        /// </summary>
+        public Nullable<int> schoolYear { get; set; }
+
+        public string schoolYearName { get; set; }
+
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Renteno.Ods.Sdk.Abstractions.Models;
+
+namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
+{
+    public class StudentAssessmentSocialRelationshipAssessmentOutcome_Readable
+    {
+		public string socialRelationshipAssessmentOutcomeLevelDescriptor { get; set; }
+
+		/// <summary>
+		/// Null means not reported, which is distinct from an explicit false.
+		/// </summary>
+		public Nullable<bool> newSocialRelationshipAssessmentOutcome { get; set; }
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+
+namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
+{
+    /// <summary>
+    /// Must keep the same fields as the readable snapshot so a record read back can be sent again
+    /// without losing data.
+    /// </summary>
+    public class StudentAssessmentTimeOfTestingSnapshot_Writable
+    {
+        public string primaryDisabilityDescriptor { get; set; }
+        public string secondaryDisabilityDescriptor { get; set; }
+        public string primaryLanguageDescriptor { get; set; }
+        public string lepInstructionalProgramDescriptor { get; set; }
+        public string studentIDNumber { get; set; }
+        public string isdCode { get; set; }
+        public string isdName { get; set; }
+        public string districtCode { get; set; }
+        public string districtName { get; set; }
+        public string buildingCode { get; set; }
+        public string buildingName { get; set; }
+        /// <summary>
+        /// Nullable flags: null means not reported, which is not the same as false.
+        /// </summary>
+        public bool? privateIndicator { get; set; }
+        public string lastSurname { get; set; }
+        public string firstName { get; set; }
+        public string middleName { get; set; }
+        public DateTime? dateOfBirth { get; set; }
+        public string gender { get; set; }
+        public string ethnicityDescriptor { get; set; }
+        public bool? economicallyDisadvantaged { get; set; }
+        public bool? specialEducation { get; set; }
+        public bool? englishLearner { get; set; }
+        public bool? migrant { get; set; }
+        public bool? formerlyEnglishLearner { get; set; }
+        public bool? homeless { get; set; }
+        public bool? homeSchool { get; set; }
+        public string englishAcademicYears { get; set; }
+        public bool? knowledgeOfIEP { get; set; }
+        public string feederBuildingCode { get; set; }
+        public bool? ltfay { get; set; }
+        /// <summary>
+        /// Null when unknown; zero is a real value, not an absent one.
+        /// </summary>
+        public int? yearsSchoolingUS { get; set; }
+        public string liepOptionalData { get; set; }
+        public bool? liepParentRefusal { get; set; }
+    }
+}

@@ -1,0 +1,219 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using RestSharp;
+using Renteno.Ods.Sdk.Profiles.SIS.Client;
+using Renteno.Ods.Sdk.Profiles.SIS.Models;
+
+namespace Renteno.Ods.Sdk.Profiles.SIS.Api
+{
+    /// <summary>
+    /// Client for the account code category resource, with the same request pattern as the other
+    /// resource clients: list, key lookup, create, read by id, replace and delete.
+    /// </summary>
+    public class AccountCodeDescriptorsApi
+    {
+        private readonly IRestClient client;
+        public AccountCodeDescriptorsApi(IRestClient client)
+        {
+            this.client = client;
+        }
+        /// <summary>
+        /// Paging-only listing; null offset or limit leaves that parameter off so the server
+        /// default applies.
+        /// </summary>
+        public IRestResponse<List<AccountCodeDescriptor_Readable>> GetAccountCodeDescriptorsAll (int? offset = null, int? limit = null)
+        {
+            var request = new RestRequest("/accountCodeDescriptors", Method.GET) { RequestFormat = DataFormat.Json };
+            if (offset.HasValue)
+            {
+                request.AddParameter("offset", offset);
+            }
+
+            if (limit.HasValue)
+            {
+                request.AddParameter("limit", limit);
+            }
+
+            request.AddHeader("Accept", "application/vnd.ed-fi.accountcodedescriptor.sis.readable+json");
+
+            var response = client.Execute<List<AccountCodeDescriptor_Readable>>(request);
+
+            return response as IRestResponse<List<AccountCodeDescriptor_Readable>>;
+        }
+
+        /// <summary>
+        /// Filtered listing; only the non-null filters go into the query, and the dates travel as
+        /// query values.
+        /// </summary>
+        public IRestResponse<List<AccountCodeDescriptor_Readable>> GetAccountCodeDescriptorsAll (int? offset = null, int? limit = null, int? accountCodeDescriptorId = null, string accountCodeCategory = null, DateTime? beginDate = null, DateTime? endDate = null)
+        {
+            var request = new RestRequest("/accountCodeDescriptors", Method.GET) { RequestFormat = DataFormat.Json };
+            if (offset.HasValue)
+            {
+                request.AddParameter("offset", offset);
+            }
+
+            if (limit.HasValue)
+            {
+                request.AddParameter("limit", limit);
+            }
+
+            if (accountCodeDescriptorId.HasValue)
+            {
+                request.AddParameter("accountCodeDescriptorId", accountCodeDescriptorId);
+            }
+
+            if (accountCodeCategory != null)
+            {
+                request.AddParameter("accountCodeCategory", accountCodeCategory);
+            }
+
+            if (beginDate.HasValue)
+            {
+                request.AddParameter("beginDate", beginDate);
+            }
+
+            if (endDate.HasValue)
+            {
+                request.AddParameter("endDate", endDate);
+            }
+
+
+            request.AddHeader("Accept", "application/vnd.ed-fi.accountcodedescriptor.sis.readable+json");
+
+            var response = client.Execute<List<AccountCodeDescriptor_Readable>>(request);
+
+            return response as IRestResponse<List<AccountCodeDescriptor_Readable>>;
+        }
+
+        /// <summary>
+        /// Looks one category up by its numeric descriptor key; a missing key throws rather than
+        /// sending an unfiltered collection query.
+        /// </summary>
+        public IRestResponse<AccountCodeDescriptor_Readable> GetAccountCodeDescriptorByKey (int? accountCodeDescriptorId, string IfNoneMatch = null)
+        {
+            var request = new RestRequest("/accountCodeDescriptors", Method.GET) { RequestFormat = DataFormat.Json };
+            if (!accountCodeDescriptorId.HasValue)
+            {
+                throw new ArgumentException("API method call is missing required parameters");
+            }
+
+            if (accountCodeDescriptorId.HasValue)
+            {
+                request.AddParameter("accountCodeDescriptorId", accountCodeDescriptorId);
+            }
+
+
+            // The caller's cached version tag goes along as given, letting the server reply
+            // not-modified when nothing changed.
+            request.AddHeader("If-None-Match", IfNoneMatch);
+
+            request.AddHeader("Accept", "application/vnd.ed-fi.accountcodedescriptor.sis.readable+json");
+
+            var response = client.Execute<AccountCodeDescriptor_Readable>(request);
+
+            return response as IRestResponse<AccountCodeDescriptor_Readable>;
+        }
+
+        /// <summary>
+        /// Creates a category; a successful reply writes the server-assigned id into the passed
+        /// body.
+        /// </summary>
+        public IRestResponse PostAccountCodeDescriptors (AccountCodeDescriptor_Writable body)
+        {
+            var request = new RestRequest("/accountCodeDescriptors", Method.POST) { RequestFormat = DataFormat.Json };
+            if (body == null)
+            {
+                throw new ArgumentException("API method call is missing required parameters");
+            }
+
+            request.AddBody(body);
+
+            // Setting the body parameter's name to the writable media type is what sets the
+            // content type sent with the body.
+            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.accountcodedescriptor.sis.writable+json";
+
+            var response = client.Execute(request);
+
+            // Only a non-blank Location header changes body.id; its last path segment is taken as
+            // the id.
+            var locationHeader = response.Headers.FirstOrDefault(x => x.Name == "Location");
+            if (locationHeader != null && !string.IsNullOrWhiteSpace(locationHeader.Value.ToString())) {
+                body.id = locationHeader.Value.ToString().Split('/').Last();
+            }
+
+            return response as IRestResponse;
+        }
+        /// <summary>
+        /// Reads one category by its resource id, which is filled into the {id} route segment.
+        /// </summary>
+        public IRestResponse<AccountCodeDescriptor_Readable> GetAccountCodeDescriptorsById (string id, string IfNoneMatch = null)
+        {
+            var request = new RestRequest("/accountCodeDescriptors/{id}", Method.GET) { RequestFormat = DataFormat.Json };
+            request.AddUrlSegment("id", id);
+            if (id == null)
+            {
+                throw new ArgumentException("API method call is missing required parameters");
+            }
+
+            request.AddHeader("If-None-Match", IfNoneMatch);
+
+            request.AddHeader("Accept", "application/vnd.ed-fi.accountcodedescriptor.sis.readable+json");
+
+            var response = client.Execute<AccountCodeDescriptor_Readable>(request);
+
+            return response as IRestResponse<AccountCodeDescriptor_Readable>;
+        }
+
+        /// <summary>
+        /// Replaces the category at id; IfMatch must hold the version tag last read so conflicting
+        /// edits are refused by the server.
+        /// </summary>
+        public IRestResponse PutAccountCodeDescriptor (string id, string IfMatch, AccountCodeDescriptor_Writable body)
+        {
+            var request = new RestRequest("/accountCodeDescriptors/{id}", Method.PUT) { RequestFormat = DataFormat.Json };
+            request.AddUrlSegment("id", id);
+            if (id == null || body == null)
+            {
+                throw new ArgumentException("API method call is missing required parameters");
+            }
+
+            request.AddHeader("If-Match", IfMatch);
+
+            request.AddBody(body);
+
+            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.accountcodedescriptor.sis.writable+json";
+
+            var response = client.Execute(request);
+
+            // Mirrors create: body.id is replaced by the id at the end of any returned Location
+            // address.
+            var locationHeader = response.Headers.FirstOrDefault(x => x.Name == "Location");
+            if (locationHeader != null && !string.IsNullOrWhiteSpace(locationHeader.Value.ToString())) {
+                body.id = locationHeader.Value.ToString().Split('/').Last();
+            }
+
+            return response as IRestResponse;
+        }
+
+        /// <summary>
+        /// Deletes the category at id; a given IfMatch limits the delete to that version.
+        /// </summary>
+        public IRestResponse DeleteAccountCodeDescriptorById (string id, string IfMatch = null)
+        {
+            var request = new RestRequest("/accountCodeDescriptors/{id}", Method.DELETE) { RequestFormat = DataFormat.Json };
+            request.AddUrlSegment("id", id);
+            if (id == null)
+            {
+                throw new ArgumentException("API method call is missing required parameters");
+            }
+
+            request.AddHeader("If-Match", IfMatch);
+
+            var response = client.Execute(request);
+
+            return response;
+        }
+    }
+}

@@ -1,0 +1,123 @@
+using System;
+
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models {
+	/// <summary>
+	/// Read-side model of a behavior code entry; same shape as the attendance category model, with
+	/// a behavior type in place of the category type.
+	/// </summary>
+	public class BehaviorDescriptor_Readable {
+		private string idField;
+		private Nullable<int> behaviorDescriptorIdField;
+		private string namespaceField;
+		private string codeValueField;
+		private string shortDescriptionField;
+		private string descriptionField;
+		/// <summary>
+		/// Nullable so a code with no predecessor can be left without one instead of taking zero.
+		/// </summary>
+		private Nullable<int> priorDescriptorIdField;
+		private Nullable<DateTime> effectiveBeginDateField;
+		/// <summary>
+		/// Nullable so an open-ended entry leaves the end date null rather than DateTime.MinValue.
+		/// </summary>
+		private Nullable<DateTime> effectiveEndDateField;
+		private string behaviorTypeField;
+		private string etagField;
+		public string id {
+			get {
+				return this.idField;
+			}
+			set {
+				this.idField = value;
+			}
+		}
+		public Nullable<int> behaviorDescriptorId {
+			get {
+				return this.behaviorDescriptorIdField;
+			}
+			set {
+				this.behaviorDescriptorIdField = value;
+			}
+		}
+		/// <summary>
+		/// The @ prefix lets the C# keyword "namespace" be used as the property name.
+		/// </summary>
+		public string @namespace {
+			get {
+				return this.namespaceField;
+			}
+			set {
+				this.namespaceField = value;
+			}
+		}
+		public string codeValue {
+			get {
+				return this.codeValueField;
+			}
+			set {
+				this.codeValueField = value;
+			}
+		}
+		public string shortDescription {
+			get {
+				return this.shortDescriptionField;
+			}
+			set {
+				this.shortDescriptionField = value;
+			}
+		}
+		public string description {
+			get {
+				return this.descriptionField;
+			}
+			set {
+				this.descriptionField = value;
+			}
+		}
+		public Nullable<int> priorDescriptorId {
+			get {
+				return this.priorDescriptorIdField;
+			}
+			set {
+				this.priorDescriptorIdField = value;
+			}
+		}
+		public Nullable<DateTime> effectiveBeginDate {
+			get {
+				return this.effectiveBeginDateField;
+			}
+			set {
+				this.effectiveBeginDateField = value;
+			}
+		}
+		public Nullable<DateTime> effectiveEndDate {
+			get {
+				return this.effectiveEndDateField;
+			}
+			set {
+				this.effectiveEndDateField = value;
+			}
+		}
+		public string behaviorType {
+			get {
+				return this.behaviorTypeField;
+			}
+			set {
+				this.behaviorTypeField = value;
+			}
+		}
+		/// <summary>
+		/// Version tag for updates, carried as an opaque string.
+		/// </summary>
+		public string _etag {
+			get {
+				return this.etagField;
+			}
+			set {
+				this.etagField = value;
+			}
+		}
+		public BehaviorDescriptor_Readable() {
+		}
+	}
+}

@@ -1,0 +1,11 @@
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models
+{
+    /// <summary>
+    /// Write form of the state education agency telephone entry.
+    /// </summary>
+    public class EducationOrganizationInstitutionTelephone_StateEducationAgency_Writable
+    {
+        public string institutionTelephoneNumberType { get; set; }
+        public string telephoneNumber { get; set; }
+    }
+}

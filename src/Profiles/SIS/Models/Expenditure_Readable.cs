@@ -1,0 +1,36 @@
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models
+{
+    /// <summary>
+    /// Both an education organisation and a school reference are held, and either may be null.
+    /// </summary>
+    public class Expenditure_Readable
+    {
+        public string id { get; set; }
+
+        public Renteno.Ods.Sdk.Profiles.SIS.References.EducationOrganizationReference educationOrganizationReference { get; set; }
+
+        public Renteno.Ods.Sdk.Profiles.SIS.References.SchoolReference schoolReference { get; set; }
+
+        public int? fiscalYear { get; set; }
+
+        public string functionCodeDescriptor { get; set; }
+
+        public string fundCodeDescriptor { get; set; }
+
+        public string grantCodeDescriptor { get; set; }
+
+        public string objectCodeDescriptor { get; set; }
+
+        public string programCodeDescriptor { get; set; }
+
+        public string otherOptional { get; set; }
+
+        /// <summary>
+        /// A double holds binary fractions, so a value like 0.10 is not stored exactly; sums can
+        /// drift by tiny amounts.
+        /// </summary>
+        public double? amount { get; set; }
+
+        public string _etag { get; set; }
+    }
+}

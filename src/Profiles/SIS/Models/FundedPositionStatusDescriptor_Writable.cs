@@ -1,0 +1,73 @@
+using System;
+
+#pragma warning disable CS1591
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models{
+
+	/// <summary>
+	/// Mirrors the readable form member for member; there is no shared base, so edits must be made
+	/// in both.
+	/// </summary>
+	public class FundedPositionStatusDescriptor_Writable{
+		
+		private System.String _id;
+		private System.Nullable<System.Int32> _fundedPositionStatusDescriptorId;
+		private System.String _namespace;
+		private System.String _codeValue;
+		private System.String _shortDescription;
+		private System.String _description;
+		private System.Nullable<System.Int32> _priorDescriptorId;
+		private System.Nullable<System.DateTime> _effectiveBeginDate;
+		private System.Nullable<System.DateTime> _effectiveEndDate;
+		private System.String _etagValue;
+		public System.String id{ 
+			get{ return _id; }
+			set{ _id = value; }
+		}
+		/// <summary>
+		/// Nullable, so an id never assigned stays null instead of becoming zero.
+		/// </summary>
+		public System.Nullable<System.Int32> fundedPositionStatusDescriptorId{ 
+			get{ return _fundedPositionStatusDescriptorId; }
+			set{ _fundedPositionStatusDescriptorId = value; }
+		}
+		/// <summary>
+		/// Escaped keyword; the member name itself is "namespace".
+		/// </summary>
+		public System.String @namespace{ 
+			get{ return _namespace; }
+			set{ _namespace = value; }
+		}
+		public System.String codeValue{ 
+			get{ return _codeValue; }
+			set{ _codeValue = value; }
+		}
+		public System.String shortDescription{ 
+			get{ return _shortDescription; }
+			set{ _shortDescription = value; }
+		}
+		public System.String description{ 
+			get{ return _description; }
+			set{ _description = value; }
+		}
+		public System.Nullable<System.Int32> priorDescriptorId{ 
+			get{ return _priorDescriptorId; }
+			set{ _priorDescriptorId = value; }
+		}
+		public System.Nullable<System.DateTime> effectiveBeginDate{ 
+			get{ return _effectiveBeginDate; }
+			set{ _effectiveBeginDate = value; }
+		}
+		public System.Nullable<System.DateTime> effectiveEndDate{ 
+			get{ return _effectiveEndDate; }
+			set{ _effectiveEndDate = value; }
+		}
+		/// <summary>
+		/// Named with a leading underscore; the field uses _etagValue to avoid a clash.
+		/// </summary>
+		public System.String _etag{ 
+			get{ return _etagValue; }
+			set{ _etagValue = value; }
+		}
+	}
+}
+#pragma warning restore CS1591

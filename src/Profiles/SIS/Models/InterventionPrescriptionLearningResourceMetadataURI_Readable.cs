@@ -1,0 +1,16 @@
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models
+{
+    /// <summary>
+    /// One learning resource metadata address, as read back, held as a plain string with no format
+    /// check.
+    /// </summary>
+    public class InterventionPrescriptionLearningResourceMetadataURI_Readable
+    {
+        private string learningResourceMetadataURIField;
+        public string learningResourceMetadataURI
+        {
+            get { return learningResourceMetadataURIField; }
+            set { learningResourceMetadataURIField = value; }
+        }
+    }
+}

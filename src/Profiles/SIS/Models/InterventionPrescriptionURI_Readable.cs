@@ -1,0 +1,15 @@
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models
+{
+    /// <summary>
+    /// One web address for the prescription as read back, held as a plain string.
+    /// </summary>
+    public class InterventionPrescriptionURI_Readable
+    {
+        private string uriField;
+        public string uri
+        {
+            get { return uriField; }
+            set { uriField = value; }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using RestSharp;
+using Newtonsoft.Json;
+
+using Renteno.Ods.Sdk.Profiles.SIS.Models;
+
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models {
+	/// <summary>
+	/// Holds only staffReference, the same shape as InterventionStaff_Readable.
+	/// </summary>
+	public class InterventionStaff_Writable {
+		public StaffReference staffReference { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+/*
+ * This is generated client code.
+ * Future changes to this file may cause incorrect behavior and will be lost if
+ * the code is regenerated. 
+ */
+using System.Dynamic;
+
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models {
+    /// <summary>
+    /// Writable author entry for a learning standard's content standard. The string is stored
+    /// unchanged.
+    /// </summary>
+    public class LearningStandardContentStandardAuthor_Writable
+    {
+        private string _author;
+        public string author
+        {
+            get { return _author; }
+            set { _author = value; }
+        }
+	
+    }
+}

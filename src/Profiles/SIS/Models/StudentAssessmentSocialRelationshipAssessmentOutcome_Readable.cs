@@ -1,0 +1,11 @@
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models
+{
+	public class StudentAssessmentSocialRelationshipAssessmentOutcome_Readable
+	{
+		public string socialRelationshipAssessmentOutcomeLevelDescriptor { get; set; }
+		/// <summary>
+		/// Nullable, so a value that was not supplied stays distinct from false.
+		/// </summary>
+		public bool? newSocialRelationshipAssessmentOutcome { get; set; }
+	}
+}

@@ -1,0 +1,31 @@
+using Newtonsoft.Json;
+using System;
+using System.Linq;
+
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models
+{
+    /// <summary>
+    /// An electronic mail address of a student, as read from the service.
+    /// </summary>
+    public class StudentElectronicMail_Readable
+    {
+        /// <summary>
+        /// The type of email address. The name and type match the writable model, so values can be
+        /// copied member by member.
+        /// </summary>
+        public string electronicMailType { get; set; } // electronicMailType
+
+        /// <summary>
+        /// The email address itself, held as a plain string that this class does not check.
+        /// </summary>
+        public string electronicMailAddress { get; set; } // electronicMailAddress
+
+		/// <summary>
+        /// An indicator that specifies whether or not the email address listed is the primary email address for
+        /// the entity.
+        /// </summary>
+        public System.Boolean? primaryEmailAddressIndicator { get; set; } // primaryEmailAddressIndicator
+
+    }
+
+}
