@@ -9,7 +9,6 @@ using Renteno.Ods.Sdk.Models;
 
 using System;
 using Renteno.Ods.Sdk.Helpers;
-using Renteno.Ods.Sdk.OAuth;
 using RestSharp.Authenticators;
 using RestSharp.Serializers;
 

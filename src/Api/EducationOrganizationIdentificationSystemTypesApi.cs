@@ -3,11 +3,9 @@ using System.Linq;
 using RestSharp;
 using System.Collections.Generic;
 using Renteno.Ods.Sdk.Models;
-using Renteno.Ods.Sdk.Extensions;
 
 using Renteno.Ods.Sdk.Helpers;
 using Renteno.Ods.Sdk.Client;
-using Renteno.Ods.Sdk.Configuration;
 using RestSharp.Serializers;
 
 namespace Renteno.Ods.Sdk.Api

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using Renteno.Ods.Sdk.Auth.OAuth;
 using Renteno.Ods.Sdk.Client;
 using Renteno.Ods.Sdk.Helpers;
 using Renteno.Ods.Sdk.Models;

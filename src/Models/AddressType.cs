@@ -1,5 +1,4 @@
 using System;
-using Renteno.Ods.Client;    
 using RestSharp;   
    
 namespace Renteno.Ods.Sdk.Models       

@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using System.Json;
 using RestSharp;
 namespace Renteno.Ods.Sdk.Models
 {

@@ -1,7 +1,5 @@
-using Renteno.Ods.Sdk.Api.V1;
 using Renteno.Ods.Sdk.Client;
 using Renteno.Ods.Sdk.Composites.ExtendedAssessment;
-using Renteno.Ods.Sdk.Model.V1;
 
 using System;
 using System.Threading.Tasks;

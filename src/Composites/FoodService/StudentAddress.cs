@@ -2,7 +2,6 @@ using System;
 using RestSharp;
 using Renteno.Ods.Sdk.Client;
 
-using Renteno.Ods.Sdk.Extensions.Helpers;
 namespace Renteno.Ods.Sdk.Composites.FoodService
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using Renteno.Ods.Sdk.Abstractions.Models;
 
 namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
 {

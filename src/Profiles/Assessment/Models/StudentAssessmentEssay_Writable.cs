@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using Renteno.Ods.Sdk.Abstractions.Models;
 
 namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
 {

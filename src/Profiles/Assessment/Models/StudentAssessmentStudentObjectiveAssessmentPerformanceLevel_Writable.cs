@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Renteno.Ods.Sdk.Abstractions.Models;
 
 namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
 {

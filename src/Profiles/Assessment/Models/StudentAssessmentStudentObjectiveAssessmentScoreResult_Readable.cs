@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Renteno.Ods.Sdk.Abstractions.Models;
 
 namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
 {

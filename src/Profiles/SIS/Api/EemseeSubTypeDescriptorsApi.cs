@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using RestSharp;
-using Renteno.Ods.Sdk.Profiles.SIS.Client;
 using Renteno.Ods.Sdk.Profiles.SIS.Models;
 
 namespace Renteno.Ods.Sdk.Profiles.SIS.Api {

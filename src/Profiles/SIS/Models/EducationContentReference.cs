@@ -1,4 +1,3 @@
-using Renteno.Ods.Sdk.Services.Models;
 namespace Renteno.Ods.Sdk.Profiles.SIS.Models
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using RestSharp;
-using Renteno.Ods.Sdk.Core;
 using Renteno.Ods.Sdk.Profiles.SIS.Models;
 
 namespace Renteno.Ods.Sdk.Profiles.SIS.Models

@@ -1,6 +1,5 @@
 using RestSharp;
 using Renteno.Ods.Sdk.Client;
-using Renteno.Ods.Sdk.Core;
 using Renteno.Ods.Sdk.Profiles.SIS.Models;
 
 namespace Renteno.Ods.Sdk.Profiles.SIS.Models

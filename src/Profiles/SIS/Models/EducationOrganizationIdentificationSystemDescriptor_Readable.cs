@@ -1,7 +1,6 @@
 using System;
 using RestSharp;
 using Renteno.Ods.Sdk.Client;
-using Renteno.Ods.Sdk.Core;
 using Renteno.Ods.Sdk.Profiles.SIS.Models;
 
 namespace Renteno.Ods.Sdk.Profiles.SIS.Models

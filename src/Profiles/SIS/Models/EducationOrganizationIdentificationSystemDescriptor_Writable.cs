@@ -1,6 +1,5 @@
 using System;
 using RestSharp;
-using Renteno.Ods.Sdk.Core;
 using Renteno.Ods.Sdk.Profiles.SIS.Models;
 
 namespace Renteno.Ods.Sdk.Profiles.SIS.Models

@@ -1,4 +1,3 @@
-using Renteno.Ods.Sdk.Profiles.SIS.Models.References;
 
 namespace Renteno.Ods.Sdk.Profiles.SIS.Models {
     /// <summary>

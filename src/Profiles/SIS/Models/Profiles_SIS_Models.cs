@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using RestSharp;
 using Renteno.Ods.Sdk.Api;
-using Renteno.Ods.Sdk.Auth;
-using Renteno.Ods.Sdk.Model;
 #endregion
 
 namespace Renteno.Ods.Sdk.Profiles.SIS.Models

@@ -2,7 +2,6 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Models
 {
     #region Using Directpives
     using System;
-    using Infrastructure.Models;
     #endregion
     
     /// <summary>

@@ -3,7 +3,6 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Models
     #region Using Directpives
     using System;
     using System.Collections.Generic;
-    using Infrastructure.Models;
     #endregion
     
     /// <summary>

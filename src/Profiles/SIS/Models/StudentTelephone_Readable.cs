@@ -1,4 +1,3 @@
-using Renteno.Ods.Sdk.Common.Models;
 using System;
 
 namespace Renteno.Ods.Sdk.Profiles.SIS.Models
