@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = Renteno.Ods.Sdk.Client.FileParameter;
 using OpenAPIDateConverter = Renteno.Ods.Sdk.Client.SwaggerDateConverter;
 
 namespace Renteno.Ods.Sdk.Models {

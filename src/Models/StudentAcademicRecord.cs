@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Renteno.Ods.Sdk.Client;
-using FileParameter = Renteno.Ods.Sdk.Client.FileParameter;
 using OpenAPIDateConverter = Renteno.Ods.Sdk.Client.SwaggerDateConverter;
 
 namespace Renteno.Ods.Sdk.Models

@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name MiStudentAssessmentExtension gives StudentAssessmentOverallSGP.
+    /// </summary>
+    public class MiStudentAssessmentOverallSGP : StudentAssessmentOverallSGP
+    {
+    }
+}

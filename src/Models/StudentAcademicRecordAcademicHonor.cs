@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// StudentAcademicRecordAcademicHonor
+    /// </summary>
+    [DataContract]
+    public class StudentAcademicRecordAcademicHonor
+    {
+    }
+}
