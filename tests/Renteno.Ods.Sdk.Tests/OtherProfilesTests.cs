@@ -4,6 +4,8 @@ using System.Linq;
 using System.Net;
 using Renteno.Ods.Sdk.Profiles.Assessment.Api;
 using Renteno.Ods.Sdk.Profiles.Assessment.Models;
+using Renteno.Ods.Sdk.Profiles.DataWarehouse.Api;
+using Warehouse = Renteno.Ods.Sdk.Profiles.DataWarehouse.Models;
 using Renteno.Ods.Sdk.Profiles.EEM.Api;
 using Renteno.Ods.Sdk.Profiles.EEM.Models;
 using RestSharp;
@@ -102,6 +104,21 @@ namespace Renteno.Ods.Sdk.Tests
             // A delete under a stale tag is refused and leaves the record.
             Assert.Equal(HttpStatusCode.PreconditionFailed, api.DeleteEEMEntityTypeStatusDescriptorById(id, "\"stale\"").StatusCode);
             Assert.Equal(HttpStatusCode.NoContent, api.DeleteEEMEntityTypeStatusDescriptorById(id, etag).StatusCode);
+        }
+
+        [Fact]
+        public void ClassPeriodIsReadByBothPartsOfItsKey()
+        {
+            var api = new ClassPeriodsApi(standIn.NewClient());
+            Store("/classPeriods", new Warehouse.ClassPeriod_Readable { schoolReference = new Warehouse.SchoolReference { schoolId = 7201 }, name = "P7-first" });
+            var wanted = Store("/classPeriods", new Warehouse.ClassPeriod_Readable { schoolReference = new Warehouse.SchoolReference { schoolId = 7202 }, name = "P7-first" });
+            Store("/classPeriods", new Warehouse.ClassPeriod_Readable { schoolReference = new Warehouse.SchoolReference { schoolId = 7202 }, name = "P7-second" });
+
+            var byKey = api.GetClassPeriodByKey(7202, "P7-first");
+            Assert.Equal(HttpStatusCode.OK, byKey.StatusCode);
+            Assert.Equal((wanted, 7202, "P7-first"), (byKey.Data.id, byKey.Data.schoolReference.schoolId.Value, byKey.Data.name));
+            Assert.Equal(HttpStatusCode.NotFound, api.GetClassPeriodByKey(7201, "P7-second").StatusCode);
+            Assert.Throws<ArgumentException>(() => api.GetClassPeriodByKey(7202, null));
         }
 
         [Fact]
