@@ -183,11 +183,10 @@ namespace Renteno.Ods.Sdk.Profiles.Assessment.Api
             // verify required params are set
             if(body == null) throw new ArgumentException("API method call is missing required parameters");
 
-            // The body is serialized into the request. The next line renames the body parameter to
-            // the writable media type, which RestSharp then sends as the content type. First
-            // throws if no body parameter was added.
+            // The body is serialized into the request. The header after it makes RestSharp 106 send
+            // the body under the writable media type rather than application/json.
             request.AddBody(body); // body parameter
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.assessmentfamily.assessment.writable+json";
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.assessmentfamily.assessment.writable+json");
             
             IRestResponse response = client.Execute(request);
 
@@ -264,7 +263,7 @@ namespace Renteno.Ods.Sdk.Profiles.Assessment.Api
             request.AddHeader("If-Match", IfMatch);
 
             request.AddBody(body); // body parameter
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.assessmentfamily.assessment.writable+json";
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.assessmentfamily.assessment.writable+json");
             
             IRestResponse response = client.Execute(request);
 

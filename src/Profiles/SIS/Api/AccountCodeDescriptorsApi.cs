@@ -129,9 +129,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             request.AddBody(body);
 
-            // Setting the body parameter's name to the writable media type is what sets the
-            // content type sent with the body.
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.accountcodedescriptor.sis.writable+json";
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.accountcodedescriptor.sis.writable+json");
 
             var response = client.Execute(request);
 
@@ -182,7 +182,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             request.AddBody(body);
 
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.accountcodedescriptor.sis.writable+json";
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.accountcodedescriptor.sis.writable+json");
 
             var response = client.Execute(request);
 

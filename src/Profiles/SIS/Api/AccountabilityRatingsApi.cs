@@ -167,9 +167,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             request.AddBody(body);
 
-            // Renaming the body parameter makes the writable media type its content type; without
-            // it the body would go out as plain JSON.
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.accountabilityrating.sis.writable+json";
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.accountabilityrating.sis.writable+json");
 
             var response = client.Execute(request);
 
@@ -217,7 +217,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             request.AddBody(body);
 
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.accountabilityrating.sis.writable+json";
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.accountabilityrating.sis.writable+json");
 
             var response = client.Execute(request);
 

@@ -118,9 +118,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             request.AddBody(body);
 
-            // The body parameter's name is used as its content type, so this selects the writable
-            // media type for the server.
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.achievementcategorydescriptor.sis.writable+json";
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.achievementcategorydescriptor.sis.writable+json");
 
             var response = client.Execute(request);
 
@@ -171,7 +171,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             request.AddBody(body);
 
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.achievementcategorydescriptor.sis.writable+json";
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.achievementcategorydescriptor.sis.writable+json");
 
             var response = client.Execute(request);
 

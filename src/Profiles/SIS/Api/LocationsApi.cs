@@ -122,9 +122,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if (body == null)
                 throw new ArgumentException("API method call is missing required parameters");
             request.AddBody(body); // http body (model) parameter
-            // Renaming the body parameter sets the vendor media type for the JSON body; this
-            // relies on AddBody having just added exactly one RequestBody parameter.
-            request.Parameters.First(param => param.Type == RestSharp.ParameterType.RequestBody).Name = "application/vnd.ed-fi.location.sis.writable+json";
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.location.sis.writable+json");
     
             var response = client.Execute(request);
 
@@ -180,7 +180,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             // update conditional on the record not having changed.
             request.AddHeader("If-Match", IfMatch);
             request.AddBody(body); // http body (model) parameter
-            request.Parameters.First(param => param.Type == RestSharp.ParameterType.RequestBody).Name = "application/vnd.ed-fi.location.sis.writable+json";
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.location.sis.writable+json");
             var response = client.Execute(request);
 
             // capture the returned 'id' value and insert it into the object

@@ -110,9 +110,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if (body == null)
                 throw new ArgumentException("API method call is missing required parameters");
             request.AddBody(body); // http body (model) parameter
-            // The renamed body parameter carries the vendor writable media type; it assumes
-            // AddBody just added exactly one RequestBody parameter.
-            request.Parameters.First(param => param.Type == RestSharp.ParameterType.RequestBody).Name = "application/vnd.ed-fi.msixcoursesectiondescriptor.sis.writable+json";
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.msixcoursesectiondescriptor.sis.writable+json");
     
             var response = client.Execute(request);
 
@@ -166,7 +166,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             // it but it is not checked for null.
             request.AddHeader("If-Match", IfMatch);
             request.AddBody(body); // http body (model) parameter
-            request.Parameters.First(param => param.Type == RestSharp.ParameterType.RequestBody).Name = "application/vnd.ed-fi.msixcoursesectiondescriptor.sis.writable+json";
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.msixcoursesectiondescriptor.sis.writable+json");
             var response = client.Execute(request);
 
             // capture the returned 'id' value and insert it into the object

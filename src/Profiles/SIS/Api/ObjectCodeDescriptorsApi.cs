@@ -108,9 +108,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if (body == null)
                 throw new ArgumentException("API method call is missing required parameters");
             request.AddBody(body); // http body (model) parameter
-            // Setting the body parameter's name sets the vendor writable media type; it relies on
-            // AddBody having added exactly one RequestBody parameter.
-            request.Parameters.First(param => param.Type == RestSharp.ParameterType.RequestBody).Name = "application/vnd.ed-fi.objectcodedescriptor.sis.writable+json";
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.objectcodedescriptor.sis.writable+json");
     
             var response = client.Execute(request);
 
@@ -164,7 +164,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             // signature but not validated.
             request.AddHeader("If-Match", IfMatch);
             request.AddBody(body); // http body (model) parameter
-            request.Parameters.First(param => param.Type == RestSharp.ParameterType.RequestBody).Name = "application/vnd.ed-fi.objectcodedescriptor.sis.writable+json";
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.objectcodedescriptor.sis.writable+json");
             var response = client.Execute(request);
 
             // capture the returned 'id' value and insert it into the object

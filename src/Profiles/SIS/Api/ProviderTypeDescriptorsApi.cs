@@ -134,10 +134,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			 // The body is serialized at this point, so changes to it after this line do not reach
 			 // the request.
 			 path_.AddBody(body);
-						// RestSharp uses the body parameter's Name as the content type, so
-						// renaming it sends the writable profile media type; First throws if
-						// AddBody added no body parameter.
-						path_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.providertypedescriptor.sis.writable+json";
+						// RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+						// writable media type rather than application/json.
+						path_.AddHeader("Content-Type", "application/vnd.ed-fi.providertypedescriptor.sis.writable+json");
 			 
 			 
 			 // The request runs synchronously and the response is returned whatever its status.
@@ -204,9 +203,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			 // resource changed since; it is added even when null.
 			 path_.AddHeader("If-Match", IfMatch);
 			 path_.AddBody(body);
-						// Renaming the body parameter is how the writable profile content type is
-						// sent.
-						path_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.providertypedescriptor.sis.writable+json";
+						// Sends the writable media type as the Content-Type header, as the POST does.
+						path_.AddHeader("Content-Type", "application/vnd.ed-fi.providertypedescriptor.sis.writable+json");
 			 
 			 
 			 // Executed synchronously; failures come back in the response rather than as

@@ -127,10 +127,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			if(body == null) 	throw new ArgumentException("API method call is missing required parameters");
 			 // Serializes the body now; later edits to it are not sent.
 			 path_.AddBody(body);
-						// RestSharp treats the body parameter's Name as its content type, so this
-						// sets the writable profile media type; First throws if no body parameter
-						// exists.
-						path_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.qrisratingorganization.sis.writable+json";
+						// RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+						// writable media type rather than application/json.
+						path_.AddHeader("Content-Type", "application/vnd.ed-fi.qrisratingorganization.sis.writable+json");
 			 
 			 
 			 IRestResponse response = client.Execute(path_);
@@ -193,8 +192,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			 // still added.
 			 path_.AddHeader("If-Match", IfMatch);
 			 path_.AddBody(body);
-						// Sends the writable profile media type as the request content type.
-						path_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.qrisratingorganization.sis.writable+json";
+						// Sends the writable media type as the Content-Type header, as the POST does.
+						path_.AddHeader("Content-Type", "application/vnd.ed-fi.qrisratingorganization.sis.writable+json");
 			 
 			 
 			 IRestResponse response = client.Execute(path_);

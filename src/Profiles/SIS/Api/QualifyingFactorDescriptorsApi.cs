@@ -116,9 +116,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			// verify required params are set
 			if(body == null) 	throw new ArgumentException("API method call is missing required parameters");
 			 path_.AddBody(body);
-						// The body parameter's Name becomes the content type, giving the writable
-						// profile media type; First throws if no body was added.
-						path_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.qualifyingfactordescriptor.sis.writable+json";
+						// RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+						// writable media type rather than application/json.
+						path_.AddHeader("Content-Type", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.writable+json");
 			 
 			 
 			 IRestResponse response = client.Execute(path_);
@@ -178,7 +178,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			 // sent as a header.
 			 path_.AddHeader("If-Match", IfMatch);
 			 path_.AddBody(body);
-						path_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.qualifyingfactordescriptor.sis.writable+json";
+						path_.AddHeader("Content-Type", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.writable+json");
 			 
 			 
 			 IRestResponse response = client.Execute(path_);

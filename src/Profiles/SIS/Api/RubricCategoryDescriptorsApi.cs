@@ -133,10 +133,9 @@ request_.AddHeader("If-None-Match", IfNoneMatch);
 // The body is serialized as JSON because RequestFormat was set to Json before AddBody.
 request_.AddBody(body);
 
-            // For a request body, RestSharp uses the parameter's Name as the Content-Type.
-            // Renaming it here sends the writable vendor media type, and AddBody must run first or
-            // First finds no body parameter and throws.
-            request_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.rubriccategorydescriptor.sis.writable+json"; 
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request_.AddHeader("Content-Type", "application/vnd.ed-fi.rubriccategorydescriptor.sis.writable+json"); 
 
         var response = client.Execute(request_);  
         // The server reports where the record lives in the Location header; header names are
@@ -201,9 +200,8 @@ request_.AddHeader("If-None-Match", IfNoneMatch);
 request_.AddHeader("If-Match", IfMatch);
 request_.AddBody(body);
 
-            // Same as in the POST method: the body parameter's Name supplies the writable
-            // Content-Type, so this must come after AddBody.
-            request_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.rubriccategorydescriptor.sis.writable+json"; 
+            // Sends the writable media type as the Content-Type header, as the POST does.
+            request_.AddHeader("Content-Type", "application/vnd.ed-fi.rubriccategorydescriptor.sis.writable+json"); 
 
         var response = client.Execute(request_);  
         Parameter headerLocation_ = response.Headers.FirstOrDefault(x=> x.Name == "Location");

@@ -125,9 +125,9 @@ request_.AddHeader("If-None-Match", IfNoneMatch);
 // RequestFormat is set to Json before this, so the body is written as JSON.
 request_.AddBody(body);
 
-            // RestSharp takes a body parameter's Name as its Content-Type. This call needs the
-            // body added first, or First throws InvalidOperationException.
-            request_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.rubricscoreconditiondescriptor.sis.writable+json"; 
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request_.AddHeader("Content-Type", "application/vnd.ed-fi.rubricscoreconditiondescriptor.sis.writable+json"); 
 
         var response = client.Execute(request_);  
         // Location points to the stored record; a missing header leaves body.id as it was.
@@ -188,8 +188,8 @@ request_.AddHeader("If-None-Match", IfNoneMatch);
 request_.AddHeader("If-Match", IfMatch);
 request_.AddBody(body);
 
-            // This sets the writable vendor Content-Type and must follow AddBody.
-            request_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.rubricscoreconditiondescriptor.sis.writable+json"; 
+            // Sends the writable media type as the Content-Type header, as the POST does.
+            request_.AddHeader("Content-Type", "application/vnd.ed-fi.rubricscoreconditiondescriptor.sis.writable+json"); 
 
         var response = client.Execute(request_);  
         Parameter headerLocation_ = response.Headers.FirstOrDefault(x=> x.Name == "Location");

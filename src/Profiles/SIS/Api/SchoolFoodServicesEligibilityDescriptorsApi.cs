@@ -125,9 +125,9 @@ request_.AddHeader("If-None-Match", IfNoneMatch);
 // The body is serialized as JSON because of the RequestFormat set above.
 request_.AddBody(body);
 
-            // RestSharp uses the body parameter's Name as the Content-Type, so this sends the
-            // writable vendor type; it must follow AddBody.
-            request_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.schoolfoodserviceseligibilitydescriptor.sis.writable+json"; 
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request_.AddHeader("Content-Type", "application/vnd.ed-fi.schoolfoodserviceseligibilitydescriptor.sis.writable+json"); 
 
         var response = client.Execute(request_);  
         // Only an exact "Location" name is matched.
@@ -186,9 +186,8 @@ request_.AddHeader("If-None-Match", IfNoneMatch);
 request_.AddHeader("If-Match", IfMatch);
 request_.AddBody(body);
 
-            // This sets the writable Content-Type through the body parameter's Name and needs
-            // AddBody to have run.
-            request_.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.schoolfoodserviceseligibilitydescriptor.sis.writable+json"; 
+            // Sends the writable media type as the Content-Type header, as the POST does.
+            request_.AddHeader("Content-Type", "application/vnd.ed-fi.schoolfoodserviceseligibilitydescriptor.sis.writable+json"); 
 
         var response = client.Execute(request_);  
         Parameter headerLocation_ = response.Headers.FirstOrDefault(x=> x.Name == "Location");

@@ -111,11 +111,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if(body == null) throw new ArgumentException("API method call is missing required parameters");
 
             request.AddBody(body);
-            // RestSharp's legacy AddBody stores the body as a RequestBody parameter whose Name is
-            // sent as the Content-Type, so renaming it here makes the server see the writable
-            // media type. This must come after AddBody, or First throws because no body parameter
-            // exists yet.
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.servicecoordagencydescriptor.sis.writable+json"; 
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.servicecoordagencydescriptor.sis.writable+json"); 
             // make the HTTP request
             IRestResponse response = client.Execute (request);
 
@@ -178,7 +176,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             // value.
             request.AddHeader("If-Match", IfMatch);
             request.AddBody(body);
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.servicecoordagencydescriptor.sis.writable+json"; 
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.servicecoordagencydescriptor.sis.writable+json"); 
             // make the HTTP request
             IRestResponse response = client.Execute (request);
 

@@ -110,9 +110,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if(body == null) throw new ArgumentException("API method call is missing required parameters");
 
             request.AddBody(body);
-            // After AddBody, the body parameter's Name is the Content-Type that RestSharp sends,
-            // so this sets the writable media type. Reordering these two lines makes First throw.
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.servicedescriptor.sis.writable+json"; 
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.servicedescriptor.sis.writable+json"); 
             // make the HTTP request
             IRestResponse response = client.Execute (request);
 
@@ -172,7 +172,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             // unconditionally.
             request.AddHeader("If-Match", IfMatch);
             request.AddBody(body);
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.servicedescriptor.sis.writable+json"; 
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.servicedescriptor.sis.writable+json"); 
             // make the HTTP request
             IRestResponse response = client.Execute (request);
 

@@ -106,9 +106,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if(body == null) throw new ArgumentException("API method call is missing required parameters");
 
             request.AddBody(body);
-            // Renaming the body parameter sets the Content-Type RestSharp sends to the writable
-            // media type; this only works after AddBody has created that parameter.
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.sessioncategorydescriptor.sis.writable+json"; 
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.sessioncategorydescriptor.sis.writable+json"); 
             // make the HTTP request
             IRestResponse response = client.Execute (request);
 
@@ -167,7 +167,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             request.AddHeader("If-Match", IfMatch);
             request.AddBody(body);
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.sessioncategorydescriptor.sis.writable+json"; 
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.sessioncategorydescriptor.sis.writable+json"); 
             // make the HTTP request
             IRestResponse response = client.Execute (request);
 

@@ -107,9 +107,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
                 throw new ArgumentException("API method call is missing required parameters");
             }
             req.AddBody(body);
-            // In RestSharp the request-body parameter's Name is sent as its Content-Type. This
-            // must run after AddBody, because First throws when no body parameter exists.
-            req.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.staffrepcredential.sis.writable+json";
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            req.AddHeader("Content-Type", "application/vnd.ed-fi.staffrepcredential.sis.writable+json");
             var resp = client.Execute(req);
             
             // The id is taken from the last path segment of Location, so
@@ -154,7 +154,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             // if the record has changed since.
             req.AddHeader("If-Match", IfMatch);
             req.AddBody(body);
-            req.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.staffrepcredential.sis.writable+json";
+            req.AddHeader("Content-Type", "application/vnd.ed-fi.staffrepcredential.sis.writable+json");
             var resp = client.Execute(req);
             
             // Same Location handling as in the POST: the last path segment overwrites body.id.

@@ -96,10 +96,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 			}
             
             request.AddBody(body);
-            // RestSharp uses the body parameter's Name as the request Content-Type, so this rename
-            // makes the JSON go out under the writable vendor media type. AddBody on the line
-            // above guarantees First finds a body parameter.
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.studentcommunityproviderlocationassociation.sis.writable+json";
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.studentcommunityproviderlocationassociation.sis.writable+json");
             IRestResponse response = client.Execute(request);
             Parameter LocationHeader = response.Headers.FirstOrDefault(x => x.Name == "Location");
             if (LocationHeader != null && !string.IsNullOrWhiteSpace(LocationHeader.Value.ToString()))
@@ -152,7 +151,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             // this value. That is how concurrent edits are detected.
             request.AddHeader("If-Match", IfMatch);
             request.AddBody(body);
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.studentcommunityproviderlocationassociation.sis.writable+json";
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.studentcommunityproviderlocationassociation.sis.writable+json");
             IRestResponse response = client.Execute(request);
             Parameter LocationHeader = response.Headers.FirstOrDefault(x => x.Name == "Location");
             if (LocationHeader != null && !string.IsNullOrWhiteSpace(LocationHeader.Value.ToString()))

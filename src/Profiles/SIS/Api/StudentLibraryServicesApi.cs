@@ -163,7 +163,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             request.AddBody(body);
             // If the server accepts/delivers more than one media type, add the proper one using a different call signature
             // (e.g., `application/json' versus `application/xml`)
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.studentlibraryservice.sis.writable+json";
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.studentlibraryservice.sis.writable+json");
 
             // Warning: This deserializes the response into Object. Since individual deserializers (per media type) are registered, I am trusting the correct one is picked based on content type
 
@@ -247,7 +247,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             request.AddBody(body);
             // If the server accepts/delivers more than one media type, add the proper one using a different call signature
             // (e.g., `application/json' versus `application/xml`)
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.studentlibraryservice.sis.writable+json";
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.studentlibraryservice.sis.writable+json");
 
             // Warning: This deserializes the response into Object. Since individual deserializers (per media type) are registered, I am trusting the correct one is picked based on content type
 

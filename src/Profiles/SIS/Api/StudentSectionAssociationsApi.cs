@@ -167,10 +167,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             //verify required params are set
             if (body == null) throw new ArgumentException("API method call is missing required parameters");
 			_request.AddBody(body); // http body (model) parameter
-            // RestSharp uses the body parameter's Name as the Content-Type header, so renaming it
-            // makes the server read the body as the SIS writable representation. This must follow
-            // AddBody, because First throws if no request-body parameter exists yet.
-            _request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.studentsectionassociation.sis.writable+json";
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            _request.AddHeader("Content-Type", "application/vnd.ed-fi.studentsectionassociation.sis.writable+json");
             
             
             // make the HTTP request
@@ -230,9 +229,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 			// update if the resource changed since then.
 			_request.AddHeader("If-Match", IfMatch);
 			_request.AddBody(body); // http body (model) parameter
-            // Sets the writable media type as the Content-Type, the same way the POST does. It
-            // must stay after AddBody.
-            _request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.studentsectionassociation.sis.writable+json";
+            // Sends the writable media type as the Content-Type header, as the POST does.
+            _request.AddHeader("Content-Type", "application/vnd.ed-fi.studentsectionassociation.sis.writable+json");
             
             
             // make the HTTP request

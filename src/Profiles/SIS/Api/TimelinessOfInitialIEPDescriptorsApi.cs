@@ -114,9 +114,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // verify required params are set
         if (body == null) throw new ArgumentException("API method call is missing required parameters");
         param.AddBody(body);  // http body (model) parameter
-        // Renaming the body parameter sets the request content type in RestSharp; it must run
-        // after AddBody, because First throws if no body parameter exists yet.
-        param.Parameters.First(p => p.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.writable+json";
+        // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+        // writable media type rather than application/json.
+        param.AddHeader("Content-Type", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.writable+json");
         
         // The body must not carry an id for POST; the server picks create or update from the
         // natural key values.
@@ -179,7 +179,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // header parameters
     param.AddHeader("If-Match", IfMatch);
         param.AddBody(body);  // http body (model) parameter
-        param.Parameters.First(p => p.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.writable+json";
+        param.AddHeader("Content-Type", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.writable+json");
         
         IRestResponse result = client.Execute(param);
 

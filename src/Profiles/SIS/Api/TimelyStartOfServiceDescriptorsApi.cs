@@ -108,9 +108,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // verify required params are set
         if (body == null) throw new ArgumentException("API method call is missing required parameters");
         param.AddBody(body);  // http body (model) parameter
-        // Setting the body parameter's name is how RestSharp picks the content type; First throws
-        // if AddBody has not run before it.
-        param.Parameters.First(p => p.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.timelystartofservicedescriptor.sis.writable+json";
+        // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+        // writable media type rather than application/json.
+        param.AddHeader("Content-Type", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.writable+json");
         
         // POST decides between insert and update from natural key values, so the body should not
         // carry an id.
@@ -172,8 +172,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // header parameters
     param.AddHeader("If-Match", IfMatch);
         param.AddBody(body);  // http body (model) parameter
-        // Must follow AddBody; it renames the body parameter to carry the writable media type.
-        param.Parameters.First(p => p.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.timelystartofservicedescriptor.sis.writable+json";
+        // Sends the writable media type as the Content-Type header, as the POST does.
+        param.AddHeader("Content-Type", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.writable+json");
         
         IRestResponse result = client.Execute(param);
 

@@ -107,9 +107,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // verify required params are set
         if (body == null) throw new ArgumentException("API method call is missing required parameters");
         param.AddBody(body);  // http body (model) parameter
-        // Must run after AddBody, since First throws when no body parameter exists; the name sets
-        // the writable content type.
-        param.Parameters.First(p => p.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.typeofplandescriptor.sis.writable+json";
+        // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+        // writable media type rather than application/json.
+        param.AddHeader("Content-Type", "application/vnd.ed-fi.typeofplandescriptor.sis.writable+json");
         
         // The server upserts by natural key, so an id in the body should be left unset for POST.
         IRestResponse result = client.Execute(param);
@@ -170,9 +170,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // header parameters
     param.AddHeader("If-Match", IfMatch);
         param.AddBody(body);  // http body (model) parameter
-        // The body parameter's name sets the request content type in RestSharp and depends on
-        // AddBody having run first.
-        param.Parameters.First(p => p.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.typeofplandescriptor.sis.writable+json";
+        // Sends the writable media type as the Content-Type header, as the POST does.
+        param.AddHeader("Content-Type", "application/vnd.ed-fi.typeofplandescriptor.sis.writable+json");
         
         IRestResponse result = client.Execute(param);
 

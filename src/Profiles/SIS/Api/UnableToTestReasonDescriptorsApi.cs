@@ -123,10 +123,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
             var request = new RestRequest(path, Method.POST);
             request.RequestFormat = DataFormat.Json;
             request.AddBody(body);
-            // RestSharp uses the body parameter's name as its content type. Renaming it after
-            // AddBody sends the writable profile media type, and AddBody must come first or
-            // First() throws.
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.unabletotestreasondescriptor.sis.writable+json";
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.unabletotestreasondescriptor.sis.writable+json");
 
             var response = client.Execute(request);
             // The server reports the new resource's URI in the Location header. Its last path
@@ -189,9 +188,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
             // changed since then, the server can reject the write instead of overwriting it.
             request.AddHeader("If-Match", IfMatch);
             request.AddBody(body);
-            // This sets the writable content type the same way the POST does, and it must follow
-            // AddBody.
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.unabletotestreasondescriptor.sis.writable+json";
+            // Sends the writable media type as the Content-Type header, as the POST does.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.unabletotestreasondescriptor.sis.writable+json");
 
             var response = client.Execute(request);
             var assignedId = response.Headers.FirstOrDefault(x => x.Name == "Location");

@@ -121,9 +121,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
             var request = new RestRequest(path, Method.POST);
             request.RequestFormat = DataFormat.Json;
             request.AddBody(body);
-            // AddBody must run before this line. The body parameter's name becomes the request's
-            // content type.
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.weapondescriptor.sis.writable+json";
+            // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
+            // writable media type rather than application/json.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.weapondescriptor.sis.writable+json");
 
             var response = client.Execute(request);
             var assignedId = response.Headers.FirstOrDefault(x => x.Name == "Location");
@@ -181,9 +181,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
             // newer version.
             request.AddHeader("If-Match", IfMatch);
             request.AddBody(body);
-            // This sets the writable profile content type, and it depends on AddBody having run
-            // first.
-            request.Parameters.First(param => param.Type == ParameterType.RequestBody).Name = "application/vnd.ed-fi.weapondescriptor.sis.writable+json";
+            // Sends the writable media type as the Content-Type header, as the POST does.
+            request.AddHeader("Content-Type", "application/vnd.ed-fi.weapondescriptor.sis.writable+json");
 
             var response = client.Execute(request);
             var assignedId = response.Headers.FirstOrDefault(x => x.Name == "Location");

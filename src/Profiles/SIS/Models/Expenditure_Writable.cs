@@ -8,9 +8,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Models
     {
         public string id { get; set; }
 
-        public Renteno.Ods.Sdk.Profiles.SIS.References.EducationOrganizationReference educationOrganizationReference { get; set; }
+        public Renteno.Ods.Sdk.Profiles.SIS.Models.EducationOrganizationReference educationOrganizationReference { get; set; }
 
-        public Renteno.Ods.Sdk.Profiles.SIS.References.SchoolReference schoolReference { get; set; }
+        public Renteno.Ods.Sdk.Profiles.SIS.Models.SchoolReference schoolReference { get; set; }
 
         public int? fiscalYear { get; set; }
 

@@ -1,0 +1,24 @@
+using System;
+
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models
+{
+    /// <summary>
+    /// Readable shape of this code list, member for member like its writable form.
+    /// </summary>
+    public class AccountCodeDescriptor_Readable
+    {
+        public string id { get; set; }
+        public Nullable<int> accountCodeDescriptorId { get; set; }
+        public string @namespace { get; set; }
+        public string codeValue { get; set; }
+        public string shortDescription { get; set; }
+        public string description { get; set; }
+        public Nullable<int> priorDescriptorId { get; set; }
+        public Nullable<System.DateTime> effectiveBeginDate { get; set; }
+        public Nullable<System.DateTime> effectiveEndDate { get; set; }
+        public string accountCodeCategory { get; set; }
+        public Nullable<System.DateTime> beginDate { get; set; }
+        public Nullable<System.DateTime> endDate { get; set; }
+        public string _etag { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Renteno.Ods.Sdk.Profiles.SIS.Models
+{
+    /// <summary>
+    /// Holds one category value as a plain string.
+    /// </summary>
+    public class EducationOrganizationCategory_QRISRatingOrganization_Writable
+    {
+        public string type { get; set; }
+    }
+}
