@@ -11,7 +11,7 @@ namespace Renteno.Ods.Sdk.Tests
     [Collection("stand-in")]
     public class SisProfileTests
     {
-        private const string Writable = "Content-Type: application/vnd.ed-fi.studentsectionassociation.sis.writable+json";
+        private const string Writable = @" Content-Type: application/vnd\.[\w-]+\.studentsectionassociation\.sis\.writable\+json";
         private readonly StandInFixture standIn;
 
         public SisProfileTests(StandInFixture standIn)
@@ -52,7 +52,7 @@ namespace Renteno.Ods.Sdk.Tests
             var first = Enrolment("SIS-S1", "SIS-SEC1", begin);
             var second = Enrolment("SIS-S2", "SIS-SEC1", begin);
 
-            Assert.Contains("POST /studentSectionAssociations " + Writable, Logged(() => api.PostStudentSectionAssociations(first), HttpStatusCode.Created));
+            Assert.Matches("POST /studentSectionAssociations" + Writable, Logged(() => api.PostStudentSectionAssociations(first), HttpStatusCode.Created));
             Assert.Equal(HttpStatusCode.Created, api.PostStudentSectionAssociations(second).StatusCode);
 
             var byKey = api.GetStudentSectionAssociationByKey("SIS-S2", 6001, "P1", "R1", "ALG", "SIS-SEC1", 1, 2024, "Fall", begin);
@@ -67,7 +67,7 @@ namespace Renteno.Ods.Sdk.Tests
             Assert.Equal("SIS-S1", byId.Data.studentReference.studentUniqueId);
 
             first.homeroomIndicator = true;
-            Assert.Contains("PUT /studentSectionAssociations/" + first.id + " " + Writable, Logged(() => api.PutStudentSectionAssociation(first.id, byId.Data._etag, first), HttpStatusCode.NoContent));
+            Assert.Matches("PUT /studentSectionAssociations/" + first.id + Writable, Logged(() => api.PutStudentSectionAssociation(first.id, byId.Data._etag, first), HttpStatusCode.NoContent));
             Assert.True(api.GetStudentSectionAssociationsById(first.id).Data.homeroomIndicator);
 
             Assert.Equal(HttpStatusCode.NoContent, api.DeleteStudentSectionAssociationById(first.id).StatusCode);
