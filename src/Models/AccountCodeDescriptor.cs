@@ -1,0 +1,34 @@
+using System;
+
+namespace Renteno.Ods.Sdk.Models
+{
+    public class AccountCodeDescriptor
+    {
+        private string _id;
+        private int? _accountCodeDescriptorId;
+        private string _namespace;
+        private string _codeValue;
+        private string _shortDescription;
+        private string _description;
+        private int? _priorDescriptorId;
+        private DateTime? _effectiveBeginDate;
+        private DateTime? _effectiveEndDate;
+        private string _accountCodeCategory;
+        private DateTime? _beginDate;
+        private DateTime? _endDate;
+        private string __etag;
+        public string id { get => _id; set => _id = value; }
+        public int? accountCodeDescriptorId { get => _accountCodeDescriptorId; set => _accountCodeDescriptorId = value; }
+        public string @namespace { get => _namespace; set => _namespace = value; }
+        public string codeValue { get => _codeValue; set => _codeValue = value; }
+        public string shortDescription { get => _shortDescription; set => _shortDescription = value; }
+        public string description { get => _description; set => _description = value; }
+        public int? priorDescriptorId { get => _priorDescriptorId; set => _priorDescriptorId = value; }
+        public DateTime? effectiveBeginDate { get => _effectiveBeginDate; set => _effectiveBeginDate = value; }
+        public DateTime? effectiveEndDate { get => _effectiveEndDate; set => _effectiveEndDate = value; }
+        public string accountCodeCategory { get => _accountCodeCategory; set => _accountCodeCategory = value; }
+        public DateTime? beginDate { get => _beginDate; set => _beginDate = value; }
+        public DateTime? endDate { get => _endDate; set => _endDate = value; }
+        public string _etag { get => __etag; set => __etag = value; }
+    }
+}

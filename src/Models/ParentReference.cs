@@ -1,0 +1,8 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    public class ParentReference
+    {
+        public string parentUniqueId { get; set; }
+        public Link link { get; set; }
+    }
+}

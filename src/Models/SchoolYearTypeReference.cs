@@ -1,0 +1,8 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    public class SchoolYearTypeReference
+    {
+        public int? schoolYear { get; set; }
+        public Link link { get; set; }
+    }
+}

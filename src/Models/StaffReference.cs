@@ -1,0 +1,8 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    public class StaffReference
+    {
+        public string staffUniqueId { get; set; }
+        public Link link { get; set; }
+    }
+}

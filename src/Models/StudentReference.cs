@@ -1,0 +1,8 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    public class StudentReference
+    {
+        public string studentUniqueId { get; set; }
+        public Link link { get; set; }
+    }
+}
