@@ -23,5 +23,12 @@ namespace Renteno.Ods.Sdk.Tests
             Assert.False(properties["codeValue"].IsPartOfNaturalKey);
             Assert.False(properties["id"].IsPartOfNaturalKey);
         }
+
+        [Fact]
+        public void MarksEveryPartOfACompositeKey()
+        {
+            var keys = Entry<ClassGroup>().MetadataProperties.Where(p => p.IsPartOfNaturalKey).Select(p => p.PropertyName);
+            Assert.Equal(new[] { "communityProviderId", "communityProviderLocationId", "name" }, keys.OrderBy(k => k));
+        }
     }
 }
