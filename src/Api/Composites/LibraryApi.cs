@@ -107,8 +107,8 @@ namespace Renteno.Ods.Sdk.Api.Composites
             var libStudents = GetManualLibraryStudentComposite(new List<Student> { restResponse.Data }, restResponse);
 
             // The composite was given exactly one student, and on success it maps one to one, so
-            // Single yields that student.
-            return libStudents.CopyRestResponse(libStudents.Data.Single());
+            // SingleOrDefault yields that student, or null when a failed lookup left the list empty.
+            return libStudents.CopyRestResponse(libStudents.Data.SingleOrDefault());
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace Renteno.Ods.Sdk.Api.Composites
 
             var libStudents = GetManualLibraryStudentComposite(new List<Student> { restResponse.Data }, restResponse);
 
-            return libStudents.CopyRestResponse(libStudents.Data.Single());
+            return libStudents.CopyRestResponse(libStudents.Data.SingleOrDefault());
         }
 
         /// <summary>
@@ -328,8 +328,9 @@ namespace Renteno.Ods.Sdk.Api.Composites
 
             var libStudents = GetManualLibraryStaffComposite(new List<Staff> { restResponse.Data }, restResponse);
 
-            // The composite was given exactly one staff record, so on success Single yields it.
-            return libStudents.CopyRestResponse(libStudents.Data.Single());
+            // The composite was given exactly one staff record, so on success SingleOrDefault yields
+            // it; after a failed lookup the list is empty and it yields null.
+            return libStudents.CopyRestResponse(libStudents.Data.SingleOrDefault());
         }
 
         /// <summary>
@@ -344,7 +345,7 @@ namespace Renteno.Ods.Sdk.Api.Composites
 
             var libStudents = GetManualLibraryStaffComposite(new List<Staff> { restResponse.Data }, restResponse);
 
-            return libStudents.CopyRestResponse(libStudents.Data.Single());
+            return libStudents.CopyRestResponse(libStudents.Data.SingleOrDefault());
         }
 
         /// <summary>

@@ -65,9 +65,9 @@ namespace Renteno.Ods.Sdk.Composites.FoodService
                 return studentsResponse.CopyRestResponse<FoodServiceStudent>(null);
             // Wraps the one student in a list to reuse the composite builder.
             var compositeResponse = GetManualFoodServiceStudentComposite(new List<Student> { studentsResponse.Data }, studentsResponse);
-            // Single holds only when the builder succeeded. On a mid-build failure the returned
-            // list is empty and Single throws.
-            return compositeResponse.CopyRestResponse(compositeResponse.Data.Single());
+            // SingleOrDefault yields the one composite when the builder succeeded. On a mid-build
+            // failure the returned list is empty and it yields null.
+            return compositeResponse.CopyRestResponse(compositeResponse.Data.SingleOrDefault());
         }
         /// <summary>
         /// Same flow as GetFoodServiceStudentByKey, but the student is looked up by resource id.
@@ -78,9 +78,9 @@ namespace Renteno.Ods.Sdk.Composites.FoodService
             if (!studentsResponse.IsValidRestResponse())
                 return studentsResponse.CopyRestResponse<FoodServiceStudent>(null);
             var compositeResponse = GetManualFoodServiceStudentComposite(new List<Student> { studentsResponse.Data }, studentsResponse);
-            // Single expects exactly one composite, so an empty list from a failed lookup throws
-            // here.
-            return compositeResponse.CopyRestResponse(compositeResponse.Data.Single());
+            // SingleOrDefault expects at most one composite, so an empty list from a failed lookup
+            // yields null here.
+            return compositeResponse.CopyRestResponse(compositeResponse.Data.SingleOrDefault());
         }
 
         /// <summary>

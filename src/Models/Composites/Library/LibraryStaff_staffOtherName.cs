@@ -1,0 +1,10 @@
+namespace Renteno.Ods.Sdk.Models.Composites.Library
+{
+    public class LibraryStaff_staffOtherName
+    {
+        public string otherNameType { get; set; }
+        public string firstName { get; set; }
+        public string middleName { get; set; }
+        public string lastSurname { get; set; }
+    }
+}

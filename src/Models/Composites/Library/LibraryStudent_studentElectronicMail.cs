@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models.Composites.Library
+{
+    public class LibraryStudent_studentElectronicMail
+    {
+        public bool? primaryEmailAddressIndicator { get; set; }
+        public string electronicMailType { get; set; }
+        public string electronicMailAddress { get; set; }
+    }
+}
