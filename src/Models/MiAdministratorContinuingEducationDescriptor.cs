@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name IAdministratorContinuingEducationDescriptorsApi gives AdministratorContinuingEducationDescriptor.
+    /// </summary>
+    public class MiAdministratorContinuingEducationDescriptor : AdministratorContinuingEducationDescriptor
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name IBusRoutesApi gives BusRoute.
+    /// </summary>
+    public class MiBusRoute : BusRoute
+    {
+    }
+}

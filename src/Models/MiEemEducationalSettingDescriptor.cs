@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name IEemEducationalSettingDescriptorsApi gives EemEducationalSettingDescriptor.
+    /// </summary>
+    public class MiEemEducationalSettingDescriptor : EemEducationalSettingDescriptor
+    {
+    }
+}

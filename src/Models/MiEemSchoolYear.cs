@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name IEemSchoolYearsApi gives EemSchoolYear.
+    /// </summary>
+    public class MiEemSchoolYear : EemSchoolYear
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name IEemaypStatusDescriptorsApi gives EemaypStatusDescriptor.
+    /// </summary>
+    public class MiEemaypStatusDescriptor : EemaypStatusDescriptor
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name IEemseeTypeDescriptorsApi gives EemseeTypeDescriptor.
+    /// </summary>
+    public class MiEemseeTypeDescriptor : EemseeTypeDescriptor
+    {
+    }
+}

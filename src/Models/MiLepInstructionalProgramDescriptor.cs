@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name ILepInstructionalProgramDescriptorsApi gives LepInstructionalProgramDescriptor.
+    /// </summary>
+    public class MiLepInstructionalProgramDescriptor : LepInstructionalProgramDescriptor
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name IObjectCodeDescriptorsApi gives ObjectCodeDescriptor.
+    /// </summary>
+    public class MiObjectCodeDescriptor : ObjectCodeDescriptor
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name IOrganizationalSupportDescriptorsApi gives OrganizationalSupportDescriptor.
+    /// </summary>
+    public class MiOrganizationalSupportDescriptor : OrganizationalSupportDescriptor
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name IRestraintCategoryDescriptorsApi gives RestraintCategoryDescriptor.
+    /// </summary>
+    public class MiRestraintCategoryDescriptor : RestraintCategoryDescriptor
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Models
+{
+    /// <summary>
+    /// The name IStudentEarlyLearningProgramAssociationsApi gives StudentEarlyLearningProgramAssociation.
+    /// </summary>
+    public class MiStudentEarlyLearningProgramAssociation : StudentEarlyLearningProgramAssociation
+    {
+    }
+}

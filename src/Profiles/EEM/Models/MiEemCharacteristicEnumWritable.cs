@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Profiles.EEM.Models
+{
+    /// <summary>
+    /// The name IEemCharacteristicEnumsApi gives EemCharacteristicEnum_Writable.
+    /// </summary>
+    public class MiEemCharacteristicEnumWritable : EemCharacteristicEnum_Writable
+    {
+    }
+}

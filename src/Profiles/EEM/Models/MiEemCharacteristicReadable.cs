@@ -1,0 +1,9 @@
+namespace Renteno.Ods.Sdk.Profiles.EEM.Models
+{
+    /// <summary>
+    /// The name IEemCharacteristicsApi gives EemCharacteristic_Readable.
+    /// </summary>
+    public class MiEemCharacteristicReadable : EemCharacteristic_Readable
+    {
+    }
+}
