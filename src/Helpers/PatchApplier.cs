@@ -14,7 +14,7 @@ namespace Renteno.Ods.Sdk.Helpers
             if (target == null || patch == null) return;
             foreach (var property in typeof(T).GetProperties())
             {
-                if (!property.CanRead || !property.CanWrite || property.GetIndexParameters().Length > 0) continue;
+                if (!property.CanRead || !property.CanWrite) continue;
                 var value = property.GetValue(patch);
                 if (value == null) continue;
                 var type = property.PropertyType;
