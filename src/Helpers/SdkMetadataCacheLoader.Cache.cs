@@ -10,7 +10,8 @@ namespace Renteno.Ods.Sdk.Helpers
         /// <summary>
         /// Reads the resource clients in Renteno.Ods.Sdk.Api: each model that a client's Get…ByKey
         /// returns is listed once, with its public properties; those named by that method's
-        /// parameters are the natural key.
+        /// parameters are the natural key, and so is a property whose type holds a key part that no
+        /// top-level property answers, under the part's own name or its joined name.
         /// </summary>
         public SdkMetadataCacheLoader()
         {
@@ -27,19 +28,33 @@ namespace Renteno.Ods.Sdk.Helpers
                     var model = returned.GetGenericArguments()[0];
                     if (_cacheData.Any(t => t.UnderlyingType == model)) continue;
                     var keys = byKey.GetParameters().Select(p => p.Name).ToList();
+                    var properties = model.GetProperties();
+                    var heldInside = keys.Where(k => !properties.Any(p => string.Equals(p.Name, k, StringComparison.OrdinalIgnoreCase))).ToList();
                     var typeInfo = new MetadataTypeInfo(model);
-                    foreach (var property in model.GetProperties())
+                    foreach (var property in properties)
                     {
                         typeInfo.MetadataProperties.Add(new MetadataPropertyInfo
                         {
                             PropertyName = property.Name,
                             PropertyType = property.PropertyType,
                             IsPartOfNaturalKey = keys.Contains(property.Name, StringComparer.OrdinalIgnoreCase)
+                                || property.PropertyType.GetProperties().Any(f => heldInside.Contains(f.Name, StringComparer.OrdinalIgnoreCase)
+                                    || heldInside.Contains(JoinedName(property.Name, f.Name), StringComparer.OrdinalIgnoreCase))
                         });
                     }
                     _cacheData.Add(typeInfo);
                 }
             }
+        }
+
+        /// <summary>
+        /// The server's query name for a field of a "…Reference" property: the reference's name
+        /// without "Reference" joined with the field's name (classGroupReference.name is classGroupName).
+        /// </summary>
+        private static string JoinedName(string reference, string field)
+        {
+            if (!reference.EndsWith("Reference", StringComparison.Ordinal) || field.Length == 0) return null;
+            return reference.Substring(0, reference.Length - "Reference".Length) + char.ToUpperInvariant(field[0]) + field.Substring(1);
         }
 
         public IEnumerable<IMetadataTypeInfo> GetCacheData()

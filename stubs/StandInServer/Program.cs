@@ -181,7 +181,11 @@ namespace Renteno.Ods.Sdk.StandIn
             return true;
         }
 
-        /// <summary>The values of a property of that name, at the top level or inside a top-level object.</summary>
+        /// <summary>
+        /// The values of a property of that name, at the top level or inside a top-level object; a
+        /// field of a "…Reference" object also answers to the reference's name without "Reference"
+        /// joined with the field's name (classGroupReference.name is classGroupName).
+        /// </summary>
         private static IEnumerable<JsonNode> Find(JsonObject record, string name)
         {
             foreach (var property in record)
@@ -189,8 +193,15 @@ namespace Renteno.Ods.Sdk.StandIn
                 if (string.Equals(property.Key, name, StringComparison.OrdinalIgnoreCase)) yield return property.Value;
                 else if (property.Value is JsonObject inner)
                     foreach (var nested in inner)
-                        if (string.Equals(nested.Key, name, StringComparison.OrdinalIgnoreCase)) yield return nested.Value;
+                        if (string.Equals(nested.Key, name, StringComparison.OrdinalIgnoreCase)
+                            || string.Equals(JoinedName(property.Key, nested.Key), name, StringComparison.OrdinalIgnoreCase)) yield return nested.Value;
             }
+        }
+
+        private static string JoinedName(string reference, string field)
+        {
+            if (!reference.EndsWith("Reference", StringComparison.Ordinal) || field.Length == 0) return null;
+            return reference.Substring(0, reference.Length - "Reference".Length) + char.ToUpperInvariant(field[0]) + field.Substring(1);
         }
 
         private static bool SameValue(JsonNode node, string value)

@@ -43,6 +43,26 @@ namespace Renteno.Ods.Sdk.Tests
             Assert.Equal(second.id, byKey.Data.id);
             Assert.Equal(HttpStatusCode.NotFound, api.GetClassGroupByKey("Robins", 301, 3).StatusCode);
             Assert.Throws<ArgumentException>(() => api.GetClassGroupByKey("Robins", 301, null));
+
+            // A key part held in a reference goes by the reference's name joined with the field's.
+            var events = new StudentClassGroupAttendanceEventsApi(standIn.NewClient());
+            StudentClassGroupAttendanceEvent Attend(string group)
+            {
+                var body = new StudentClassGroupAttendanceEvent
+                {
+                    classGroupReference = new ClassGroupReference { name = group, communityProviderId = 301, communityProviderLocationId = 1 },
+                    studentReference = new StudentReference { studentUniqueId = "ST-301" },
+                    attendanceEventCategoryDescriptor = "Absent",
+                    eventDate = new DateTime(2022, 10, 3),
+                };
+                Assert.Equal(HttpStatusCode.Created, events.PostStudentClassGroupAttendanceEvents(body).StatusCode);
+                return body;
+            }
+            Attend("Larks");
+            var attended = Attend("Robins");
+            var eventByKey = events.GetStudentClassGroupAttendanceEventByKey("Absent", "Robins", 301, 1, new DateTime(2022, 10, 3), "ST-301");
+            Assert.Equal(HttpStatusCode.OK, eventByKey.StatusCode);
+            Assert.Equal(attended.id, eventByKey.Data.id);
         }
 
         [Fact]

@@ -29,6 +29,10 @@ namespace Renteno.Ods.Sdk.Tests
         {
             var keys = Entry<ClassGroup>().MetadataProperties.Where(p => p.IsPartOfNaturalKey).Select(p => p.PropertyName);
             Assert.Equal(new[] { "communityProviderId", "communityProviderLocationId", "name" }, keys.OrderBy(k => k));
+
+            // Key parts held in references mark the reference properties.
+            keys = Entry<StudentClassGroupAttendanceEvent>().MetadataProperties.Where(p => p.IsPartOfNaturalKey).Select(p => p.PropertyName);
+            Assert.Equal(new[] { "attendanceEventCategoryDescriptor", "classGroupReference", "eventDate", "studentReference" }, keys.OrderBy(k => k));
         }
     }
 }
