@@ -48,13 +48,14 @@ namespace Renteno.Ods.Sdk.Helpers
         }
 
         /// <summary>
-        /// The server's query name for a field of a "…Reference" property: the reference's name
-        /// without "Reference" joined with the field's name (classGroupReference.name is classGroupName).
+        /// The server's query name for a field of a "…Reference" property, to be compared ignoring
+        /// case: the reference's name without "Reference" joined with the field's name
+        /// (classGroupReference.name is classGroupName).
         /// </summary>
         private static string JoinedName(string reference, string field)
         {
-            if (!reference.EndsWith("Reference", StringComparison.Ordinal) || field.Length == 0) return null;
-            return reference.Substring(0, reference.Length - "Reference".Length) + char.ToUpperInvariant(field[0]) + field.Substring(1);
+            if (!reference.EndsWith("Reference", StringComparison.Ordinal)) return null;
+            return reference.Substring(0, reference.Length - "Reference".Length) + field;
         }
 
         public IEnumerable<IMetadataTypeInfo> GetCacheData()

@@ -200,8 +200,8 @@ namespace Renteno.Ods.Sdk.StandIn
 
         private static string JoinedName(string reference, string field)
         {
-            if (!reference.EndsWith("Reference", StringComparison.Ordinal) || field.Length == 0) return null;
-            return reference.Substring(0, reference.Length - "Reference".Length) + char.ToUpperInvariant(field[0]) + field.Substring(1);
+            if (!reference.EndsWith("Reference", StringComparison.Ordinal)) return null;
+            return reference.Substring(0, reference.Length - "Reference".Length) + field;
         }
 
         private static bool SameValue(JsonNode node, string value)
