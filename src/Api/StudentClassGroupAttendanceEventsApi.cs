@@ -3,6 +3,7 @@ using RestSharp;
 using System.Net;
 using System.Text;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Renteno.Ods.Sdk.Models;
 using Renteno.Ods.Sdk.Helpers;
@@ -139,7 +140,7 @@ namespace Renteno.Ods.Sdk.Api
             if (classGroupName != null) request.AddParameter("classGroupName", classGroupName); // query parameter
             if (communityProviderId != null) request.AddParameter("communityProviderId", communityProviderId); // query parameter
             if (communityProviderLocationId != null) request.AddParameter("communityProviderLocationId", communityProviderLocationId); // query parameter
-            if (eventDate != null) request.AddParameter("eventDate", eventDate); // query parameter
+            if (eventDate != null) request.AddParameter("eventDate", eventDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (studentUniqueId != null) request.AddParameter("studentUniqueId", studentUniqueId); // query parameter
 
             // header params
