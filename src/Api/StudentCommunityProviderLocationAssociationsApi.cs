@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net;
 using RestSharp;
 using Renteno.Ods.Sdk.Helpers;
@@ -128,7 +129,7 @@ namespace Renteno.Ods.Sdk.Api
                 throw new ArgumentException("API method call is missing required parameters");
             // The checks on each key are always true after the guard above, so all four keys are
             // always sent.
-            if (beginDate != null) request.AddParameter("beginDate", beginDate); // query parameter
+            if (beginDate != null) request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (communityProviderId != null) request.AddParameter("communityProviderId", communityProviderId); // query parameter
             if (communityProviderLocationId != null) request.AddParameter("communityProviderLocationId", communityProviderLocationId); // query parameter
             if (studentUniqueId != null) request.AddParameter("studentUniqueId", studentUniqueId); // query parameter
