@@ -837,7 +837,8 @@ namespace Renteno.Ods.Sdk.Models
                 if (this.ValidContent != null)
                     hashCode = hashCode * 59 + this.ValidContent.GetHashCode();
                 if (this.Essays != null)
-                    hashCode = hashCode * 59 + this.Essays.GetHashCode();
+                    foreach (var essay in this.Essays)
+                        hashCode = hashCode * 59 + (essay == null ? 0 : essay.GetHashCode());
                 // Nested outcome objects add their own GetHashCode, so the hash here stays
                 // consistent with Equals only as far as theirs does.
                 if (this.ActionAssessmentOutcome != null)
