@@ -110,7 +110,8 @@ namespace Renteno.Ods.Sdk.Models {
                     if (this.EnrollmentPercent != null)
                     hashCode = hashCode * 59 + this.EnrollmentPercent.GetHashCode();
                     if (this.Statuses != null)
-                    hashCode = hashCode * 59 + this.Statuses.GetHashCode();
+                    foreach (var status in this.Statuses)
+                        hashCode = hashCode * 59 + (status == null ? 0 : status.GetHashCode());
                 return hashCode;
             }
         }
