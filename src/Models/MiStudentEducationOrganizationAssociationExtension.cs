@@ -198,7 +198,8 @@ namespace Renteno.Ods.Sdk.Models {
                     if (this.YearOfEntry != null)
                     hashCode = hashCode * 59 + this.YearOfEntry.GetHashCode();
                     if (this.MsdsRaceOrders != null)
-                    hashCode = hashCode * 59 + this.MsdsRaceOrders.GetHashCode();
+                    foreach (var raceOrder in this.MsdsRaceOrders)
+                        hashCode = hashCode * 59 + (raceOrder == null ? 0 : raceOrder.GetHashCode());
                 return hashCode;
             }
         }

@@ -637,7 +637,8 @@ namespace Renteno.Ods.Sdk.Models
                 if (this.StudentReference != null)
                     hashCode = hashCode * 59 + this.StudentReference.GetHashCode();
                 if (this.AcademicHonors != null)
-                    hashCode = hashCode * 59 + this.AcademicHonors.GetHashCode();
+                    foreach (var academicHonor in this.AcademicHonors)
+                        hashCode = hashCode * 59 + (academicHonor == null ? 0 : academicHonor.GetHashCode());
                 if (this.ClassRanking != null)
                     hashCode = hashCode * 59 + this.ClassRanking.GetHashCode();
                 if (this.CumulativeAttemptedCreditConversion != null)
@@ -657,15 +658,18 @@ namespace Renteno.Ods.Sdk.Models
                 if (this.CumulativeGradePointsEarned != null)
                     hashCode = hashCode * 59 + this.CumulativeGradePointsEarned.GetHashCode();
                 if (this.Diplomas != null)
-                    hashCode = hashCode * 59 + this.Diplomas.GetHashCode();
+                    foreach (var diploma in this.Diplomas)
+                        hashCode = hashCode * 59 + (diploma == null ? 0 : diploma.GetHashCode());
                 if (this.GradeValueQualifier != null)
                     hashCode = hashCode * 59 + this.GradeValueQualifier.GetHashCode();
                 if (this.ProjectedGraduationDate != null)
                     hashCode = hashCode * 59 + this.ProjectedGraduationDate.GetHashCode();
                 if (this.Recognitions != null)
-                    hashCode = hashCode * 59 + this.Recognitions.GetHashCode();
+                    foreach (var recognition in this.Recognitions)
+                        hashCode = hashCode * 59 + (recognition == null ? 0 : recognition.GetHashCode());
                 if (this.ReportCards != null)
-                    hashCode = hashCode * 59 + this.ReportCards.GetHashCode();
+                    foreach (var reportCard in this.ReportCards)
+                        hashCode = hashCode * 59 + (reportCard == null ? 0 : reportCard.GetHashCode());
                 if (this.SessionAttemptedCreditConversion != null)
                     hashCode = hashCode * 59 + this.SessionAttemptedCreditConversion.GetHashCode();
                 if (this.SessionAttemptedCredits != null)

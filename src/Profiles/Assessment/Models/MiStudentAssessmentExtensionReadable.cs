@@ -819,7 +819,8 @@ namespace Renteno.Ods.Sdk.Profiles.Assessment.Models
                 if (this.ValidContent != null)
                     hashCode = hashCode * 59 + this.ValidContent.GetHashCode();
                 if (this.Essays != null)
-                    hashCode = hashCode * 59 + this.Essays.GetHashCode();
+                    foreach (var essay in this.Essays)
+                        hashCode = hashCode * 59 + (essay == null ? 0 : essay.GetHashCode());
                 if (this.ActionAssessmentOutcome != null)
                     hashCode = hashCode * 59 + this.ActionAssessmentOutcome.GetHashCode();
                 if (this.KnowledgeSkillAssessmentOutcome != null)
