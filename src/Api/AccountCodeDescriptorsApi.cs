@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Globalization;
 
 namespace Renteno.Ods.Sdk.Api
 {
@@ -37,7 +38,7 @@ namespace Renteno.Ods.Sdk.Api
             var path = "/accountCodeDescriptors";
             RestSharp.RestRequest request = new RestSharp.RestRequest(path, RestSharp.Method.GET);
             request.RequestFormat = RestSharp.DataFormat.Json;
-            if (offset != null) request.AddParameter("offset", offset); if (limit != null) request.AddParameter("limit", limit); if (accountCodeDescriptorId != null) request.AddParameter("accountCodeDescriptorId", accountCodeDescriptorId); if (accountCodeCategory != null) request.AddParameter("accountCodeCategory", accountCodeCategory); if (beginDate != null) request.AddParameter("beginDate", beginDate); if (endDate != null) request.AddParameter("endDate", endDate); 
+            if (offset != null) request.AddParameter("offset", offset); if (limit != null) request.AddParameter("limit", limit); if (accountCodeDescriptorId != null) request.AddParameter("accountCodeDescriptorId", accountCodeDescriptorId); if (accountCodeCategory != null) request.AddParameter("accountCodeCategory", accountCodeCategory); if (beginDate != null) request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); if (endDate != null) request.AddParameter("endDate", endDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); 
 
             RestSharp.IRestResponse<System.Collections.Generic.List<Renteno.Ods.Sdk.Models.AccountCodeDescriptor>> response = client.Execute<System.Collections.Generic.List<Renteno.Ods.Sdk.Models.AccountCodeDescriptor>>(request);
 

@@ -7,6 +7,7 @@ using Renteno.Ods.Sdk.Helpers;
 using System.Linq;
 using RestSharp.Serializers;
 using System.Text;
+using System.Globalization;
 
 namespace Renteno.Ods.Sdk.Api
 {
@@ -126,9 +127,7 @@ namespace Renteno.Ods.Sdk.Api
             if (assessedGradeLevelDescriptor != null) request.AddParameter("assessedGradeLevelDescriptor", assessedGradeLevelDescriptor); // query parameter
             if (lowestAssessedGradeLevelDescriptor != null) request.AddParameter("lowestAssessedGradeLevelDescriptor", lowestAssessedGradeLevelDescriptor); // query parameter
             if (version != null) request.AddParameter("version", version); // query parameter
-            // The DateTime goes into the query in whatever text form the client's parameter
-            // handling gives it.
-            if (revisionDate != null) request.AddParameter("revisionDate", revisionDate); // query parameter
+            if (revisionDate != null) request.AddParameter("revisionDate", revisionDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (nomenclature != null) request.AddParameter("nomenclature", nomenclature); // query parameter
             if (parentAssessmentFamilyTitle != null) request.AddParameter("parentAssessmentFamilyTitle", parentAssessmentFamilyTitle); // query parameter
             if (@namespace != null) request.AddParameter("namespace", @namespace); // query parameter

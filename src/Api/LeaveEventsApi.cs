@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Models;
 using Renteno.Ods.Sdk.Helpers;
@@ -60,9 +61,7 @@ namespace Renteno.Ods.Sdk.Api
       if (offset != null) request.AddParameter("offset", offset);
       if (limit != null) request.AddParameter("limit", limit);
       if (staffUniqueId != null) request.AddParameter("staffUniqueId", staffUniqueId);
-      // The DateTime is turned into text by RestSharp's default parameter formatting, so the date
-      // format sent depends on that conversion and the current culture.
-      if (eventDate != null) request.AddParameter("eventDate", eventDate);
+      if (eventDate != null) request.AddParameter("eventDate", eventDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
       if (categoryType != null) request.AddParameter("categoryType", categoryType);
       if (reason != null) request.AddParameter("reason", reason);
       if (hoursOnLeave != null) request.AddParameter("hoursOnLeave", hoursOnLeave);
@@ -94,7 +93,7 @@ namespace Renteno.Ods.Sdk.Api
       // These null checks can no longer fail after the guard above, so all three key parts are
       // always sent.
       if (staffUniqueId != null) request.AddParameter("staffUniqueId", staffUniqueId);
-      if (eventDate != null) request.AddParameter("eventDate", eventDate);
+      if (eventDate != null) request.AddParameter("eventDate", eventDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
       if (categoryType != null) request.AddParameter("categoryType", categoryType);
       // The header is added even when IfNoneMatch is null.
       request.AddHeader("If-None-Match", IfNoneMatch);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Models;
 
@@ -30,17 +31,17 @@ namespace Renteno.Ods.Sdk.Api
             if (educationOrganizationId != null) request.AddParameter("educationOrganizationId", educationOrganizationId);
             if (staffUniqueId != null) request.AddParameter("staffUniqueId", staffUniqueId);
             if (employmentStatusDescriptor != null) request.AddParameter("employmentStatusDescriptor", employmentStatusDescriptor);
-            if (hireDate != null) request.AddParameter("hireDate", hireDate);
+            if (hireDate != null) request.AddParameter("hireDate", hireDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (credentialIdentifier != null) request.AddParameter("credentialIdentifier", credentialIdentifier);
             if (stateOfIssueStateAbbreviationDescriptor != null) request.AddParameter("stateOfIssueStateAbbreviationDescriptor", stateOfIssueStateAbbreviationDescriptor);
             if (separationDescriptor != null) request.AddParameter("separationDescriptor", separationDescriptor);
             if (separationReasonDescriptor != null) request.AddParameter("separationReasonDescriptor", separationReasonDescriptor);
             if (department != null) request.AddParameter("department", department);
-            if (endDate != null) request.AddParameter("endDate", endDate);
+            if (endDate != null) request.AddParameter("endDate", endDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (fullTimeEquivalency != null) request.AddParameter("fullTimeEquivalency", fullTimeEquivalency);
             if (hourlyWage != null) request.AddParameter("hourlyWage", hourlyWage);
             if (id != null) request.AddParameter("id", id);
-            if (offerDate != null) request.AddParameter("offerDate", offerDate);
+            if (offerDate != null) request.AddParameter("offerDate", offerDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
 
             return client.Execute<List<StaffEducationOrganizationEmploymentAssociation>>(request);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Models;
 
@@ -31,7 +32,7 @@ namespace Renteno.Ods.Sdk.Api
             if (staffUniqueId != null) request.AddParameter("staffUniqueId", staffUniqueId);
             if (barcode != null) request.AddParameter("barcode", barcode);
             if (accessLevelDescriptor != null) request.AddParameter("accessLevelDescriptor", accessLevelDescriptor);
-            if (cardExpirationDate != null) request.AddParameter("cardExpirationDate", cardExpirationDate);
+            if (cardExpirationDate != null) request.AddParameter("cardExpirationDate", cardExpirationDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (isAcceptableUsePolicyOnFile != null) request.AddParameter("isAcceptableUsePolicyOnFile", isAcceptableUsePolicyOnFile);
             if (userName != null) request.AddParameter("userName", userName);
             if (password != null) request.AddParameter("password", password);

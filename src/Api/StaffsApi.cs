@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Models;
 
@@ -48,7 +49,7 @@ namespace Renteno.Ods.Sdk.Api
             if (generationCodeSuffix != null) request.AddParameter("generationCodeSuffix", generationCodeSuffix);
             if (maidenName != null) request.AddParameter("maidenName", maidenName);
             if (sexType != null) request.AddParameter("sexType", sexType);
-            if (birthDate != null) request.AddParameter("birthDate", birthDate);
+            if (birthDate != null) request.AddParameter("birthDate", birthDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (hispanicLatinoEthnicity != null) request.AddParameter("hispanicLatinoEthnicity", hispanicLatinoEthnicity);
             if (oldEthnicityType != null) request.AddParameter("oldEthnicityType", oldEthnicityType);
             if (citizenshipStatusType != null) request.AddParameter("citizenshipStatusType", citizenshipStatusType);

@@ -4,6 +4,7 @@ using System.Net;
 using System.Text;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using Renteno.Ods.Sdk.Models;
 using Renteno.Ods.Sdk.Helpers;
 
@@ -87,14 +88,12 @@ namespace Renteno.Ods.Sdk.Api
     		// query params
             if (offset != null) request.AddParameter("offset", offset); // query parameter
             if (limit != null) request.AddParameter("limit", limit); // query parameter
-            // Dates are passed as DateTime values, so their text form in the query comes from
-            // RestSharp's own formatting, not from a format chosen here.
-            if (beginDate != null) request.AddParameter("beginDate", beginDate); // query parameter
+            if (beginDate != null) request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (classGroupName != null) request.AddParameter("classGroupName", classGroupName); // query parameter
             if (communityProviderId != null) request.AddParameter("communityProviderId", communityProviderId); // query parameter
             if (communityProviderLocationId != null) request.AddParameter("communityProviderLocationId", communityProviderLocationId); // query parameter
             if (studentUniqueId != null) request.AddParameter("studentUniqueId", studentUniqueId); // query parameter
-            if (endDate != null) request.AddParameter("endDate", endDate); // query parameter
+            if (endDate != null) request.AddParameter("endDate", endDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (reasonExitedDescriptor != null) request.AddParameter("reasonExitedDescriptor", reasonExitedDescriptor); // query parameter
             // This id is sent as a query filter on the collection, unlike the by-id methods, which
             // put it in the path.
@@ -133,7 +132,7 @@ namespace Renteno.Ods.Sdk.Api
                 throw new ArgumentException("API method call is missing required parameters");
             }
     		// query params
-            if (beginDate != null) request.AddParameter("beginDate", beginDate); // query parameter
+            if (beginDate != null) request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (classGroupName != null) request.AddParameter("classGroupName", classGroupName); // query parameter
             if (communityProviderId != null) request.AddParameter("communityProviderId", communityProviderId); // query parameter
             if (communityProviderLocationId != null) request.AddParameter("communityProviderLocationId", communityProviderLocationId); // query parameter

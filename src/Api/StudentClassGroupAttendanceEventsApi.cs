@@ -93,9 +93,7 @@ namespace Renteno.Ods.Sdk.Api
             if (classGroupName != null) request.AddParameter("classGroupName", classGroupName); // query parameter
             if (communityProviderId != null) request.AddParameter("communityProviderId", communityProviderId); // query parameter
             if (communityProviderLocationId != null) request.AddParameter("communityProviderLocationId", communityProviderLocationId); // query parameter
-            // The event date is passed as a DateTime, so its text form in the query comes from
-            // RestSharp's own formatting.
-            if (eventDate != null) request.AddParameter("eventDate", eventDate); // query parameter
+            if (eventDate != null) request.AddParameter("eventDate", eventDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (studentUniqueId != null) request.AddParameter("studentUniqueId", studentUniqueId); // query parameter
             if (attendanceEventReason != null) request.AddParameter("attendanceEventReason", attendanceEventReason); // query parameter
             if (educationalEnvironmentType != null) request.AddParameter("educationalEnvironmentType", educationalEnvironmentType); // query parameter

@@ -86,13 +86,11 @@ namespace Renteno.Ods.Sdk.Api
 
             if (offset != null) request.AddParameter("offset", offset); // query parameter
             if (limit != null) request.AddParameter("limit", limit); // query parameter
-            // The date values are passed to RestSharp as DateTime objects, so the query text uses
-            // RestSharp's own formatting of them.
-            if (beginDate != null) request.AddParameter("beginDate", beginDate); // query parameter
+            if (beginDate != null) request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (communityProviderId != null) request.AddParameter("communityProviderId", communityProviderId); // query parameter
             if (communityProviderLocationId != null) request.AddParameter("communityProviderLocationId", communityProviderLocationId); // query parameter
             if (studentUniqueId != null) request.AddParameter("studentUniqueId", studentUniqueId); // query parameter
-            if (endDate != null) request.AddParameter("endDate", endDate); // query parameter
+            if (endDate != null) request.AddParameter("endDate", endDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (reasonExitedDescriptor != null) request.AddParameter("reasonExitedDescriptor", reasonExitedDescriptor); // query parameter
             if (enrollmentStatus != null) request.AddParameter("enrollmentStatus", enrollmentStatus); // query parameter
             if (id != null) request.AddParameter("id", id); // query parameter

@@ -6,6 +6,7 @@ using RestSharp;
 using Renteno.Ods.Sdk.Helpers;
 using Renteno.Ods.Sdk.Models;
 using System.Text;
+using System.Globalization;
 using RestSharp.Serializers;
 
 namespace Renteno.Ods.Sdk.Api
@@ -84,9 +85,7 @@ namespace Renteno.Ods.Sdk.Api
             if (attendanceEventCategoryDescriptor != null) request.AddParameter("attendanceEventCategoryDescriptor", attendanceEventCategoryDescriptor); // query parameter
             if (communityProviderId != null) request.AddParameter("communityProviderId", communityProviderId); // query parameter
             if (communityProviderLocationId != null) request.AddParameter("communityProviderLocationId", communityProviderLocationId); // query parameter
-            // eventDate is passed as a DateTime, so its text form in the query is whatever
-            // RestSharp produces for it.
-            if (eventDate != null) request.AddParameter("eventDate", eventDate); // query parameter
+            if (eventDate != null) request.AddParameter("eventDate", eventDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (studentUniqueId != null) request.AddParameter("studentUniqueId", studentUniqueId); // query parameter
             if (attendanceEventReason != null) request.AddParameter("attendanceEventReason", attendanceEventReason); // query parameter
             if (educationalEnvironmentType != null) request.AddParameter("educationalEnvironmentType", educationalEnvironmentType); // query parameter
@@ -126,7 +125,7 @@ namespace Renteno.Ods.Sdk.Api
             if (attendanceEventCategoryDescriptor != null) request.AddParameter("attendanceEventCategoryDescriptor", attendanceEventCategoryDescriptor); // query parameter
             if (communityProviderId != null) request.AddParameter("communityProviderId", communityProviderId); // query parameter
             if (communityProviderLocationId != null) request.AddParameter("communityProviderLocationId", communityProviderLocationId); // query parameter
-            if (eventDate != null) request.AddParameter("eventDate", eventDate); // query parameter
+            if (eventDate != null) request.AddParameter("eventDate", eventDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (studentUniqueId != null) request.AddParameter("studentUniqueId", studentUniqueId); // query parameter
             // The header is added even when IfNoneMatch is null. A matching ETag can return a
             // non-OK status with no Data.

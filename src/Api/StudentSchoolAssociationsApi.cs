@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Models;
 
@@ -29,13 +30,13 @@ namespace Renteno.Ods.Sdk.Api
             if (limit != null) request.AddParameter("limit", limit);
             if (studentUniqueId != null) request.AddParameter("studentUniqueId", studentUniqueId);
             if (schoolId != null) request.AddParameter("schoolId", schoolId);
-            if (entryDate != null) request.AddParameter("entryDate", entryDate);
+            if (entryDate != null) request.AddParameter("entryDate", entryDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (entryGradeLevelDescriptor != null) request.AddParameter("entryGradeLevelDescriptor", entryGradeLevelDescriptor);
             if (entryGradeLevelReasonType != null) request.AddParameter("entryGradeLevelReasonType", entryGradeLevelReasonType);
             if (entryType != null) request.AddParameter("entryType", entryType);
             if (repeatGradeIndicator != null) request.AddParameter("repeatGradeIndicator", repeatGradeIndicator);
             if (schoolChoiceTransfer != null) request.AddParameter("schoolChoiceTransfer", schoolChoiceTransfer);
-            if (exitWithdrawDate != null) request.AddParameter("exitWithdrawDate", exitWithdrawDate);
+            if (exitWithdrawDate != null) request.AddParameter("exitWithdrawDate", exitWithdrawDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (exitWithdrawType != null) request.AddParameter("exitWithdrawType", exitWithdrawType);
             if (residencyStatusDescriptor != null) request.AddParameter("residencyStatusDescriptor", residencyStatusDescriptor);
             if (primarySchool != null) request.AddParameter("primarySchool", primarySchool);

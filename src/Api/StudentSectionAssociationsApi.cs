@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Models;
 
@@ -36,8 +37,8 @@ namespace Renteno.Ods.Sdk.Api
             if (sequenceOfCourse != null) request.AddParameter("sequenceOfCourse", sequenceOfCourse);
             if (schoolYear != null) request.AddParameter("schoolYear", schoolYear);
             if (termDescriptor != null) request.AddParameter("termDescriptor", termDescriptor);
-            if (beginDate != null) request.AddParameter("beginDate", beginDate);
-            if (endDate != null) request.AddParameter("endDate", endDate);
+            if (beginDate != null) request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            if (endDate != null) request.AddParameter("endDate", endDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (homeroomIndicator != null) request.AddParameter("homeroomIndicator", homeroomIndicator);
             if (repeatIdentifierType != null) request.AddParameter("repeatIdentifierType", repeatIdentifierType);
             if (teacherStudentDataLinkExclusion != null) request.AddParameter("teacherStudentDataLinkExclusion", teacherStudentDataLinkExclusion);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Models;
 
@@ -48,12 +49,12 @@ namespace Renteno.Ods.Sdk.Api
             if (generationCodeSuffix != null) request.AddParameter("generationCodeSuffix", generationCodeSuffix);
             if (maidenName != null) request.AddParameter("maidenName", maidenName);
             if (sexType != null) request.AddParameter("sexType", sexType);
-            if (birthDate != null) request.AddParameter("birthDate", birthDate);
+            if (birthDate != null) request.AddParameter("birthDate", birthDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (birthCity != null) request.AddParameter("birthCity", birthCity);
             if (birthStateAbbreviationType != null) request.AddParameter("birthStateAbbreviationType", birthStateAbbreviationType);
             if (birthInternationalProvince != null) request.AddParameter("birthInternationalProvince", birthInternationalProvince);
             if (birthCountryDescriptor != null) request.AddParameter("birthCountryDescriptor", birthCountryDescriptor);
-            if (dateEnteredUS != null) request.AddParameter("dateEnteredUS", dateEnteredUS);
+            if (dateEnteredUS != null) request.AddParameter("dateEnteredUS", dateEnteredUS.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (multipleBirthStatus != null) request.AddParameter("multipleBirthStatus", multipleBirthStatus);
             if (profileThumbnail != null) request.AddParameter("profileThumbnail", profileThumbnail);
             if (hispanicLatinoEthnicity != null) request.AddParameter("hispanicLatinoEthnicity", hispanicLatinoEthnicity);
@@ -66,9 +67,9 @@ namespace Renteno.Ods.Sdk.Api
             if (loginId != null) request.AddParameter("loginId", loginId);
             if (id != null) request.AddParameter("id", id);
             if (yearOfEntry != null) request.AddParameter("yearOfEntry", yearOfEntry);
-            if (raceAsOfDate != null) request.AddParameter("raceAsOfDate", raceAsOfDate);
-            if (schoolFoodServicesEligibilityAsOfDate != null) request.AddParameter("schoolFoodServicesEligibilityAsOfDate", schoolFoodServicesEligibilityAsOfDate);
-            if (addressAsOfDate != null) request.AddParameter("addressAsOfDate", addressAsOfDate);
+            if (raceAsOfDate != null) request.AddParameter("raceAsOfDate", raceAsOfDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            if (schoolFoodServicesEligibilityAsOfDate != null) request.AddParameter("schoolFoodServicesEligibilityAsOfDate", schoolFoodServicesEligibilityAsOfDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            if (addressAsOfDate != null) request.AddParameter("addressAsOfDate", addressAsOfDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (homelessDescriptor != null) request.AddParameter("homelessDescriptor", homelessDescriptor);
             if (foodServiceStatusDescriptor != null) request.AddParameter("foodServiceStatusDescriptor", foodServiceStatusDescriptor);
             if (medicalNotes != null) request.AddParameter("medicalNotes", medicalNotes);

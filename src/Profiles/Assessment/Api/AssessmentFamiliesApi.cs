@@ -2,6 +2,7 @@ using Renteno.Ods.Sdk;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Profiles.Assessment.Models;
 
@@ -106,9 +107,7 @@ namespace Renteno.Ods.Sdk.Profiles.Assessment.Api
             if(assessedGradeLevelDescriptor != null) request.AddParameter("assessedGradeLevelDescriptor", assessedGradeLevelDescriptor); // query parameter
             if(lowestAssessedGradeLevelDescriptor != null) request.AddParameter("lowestAssessedGradeLevelDescriptor", lowestAssessedGradeLevelDescriptor); // query parameter
             if(version != null) request.AddParameter("version", version); // query parameter
-            // The date goes to RestSharp as it is, so its text format depends on how RestSharp
-            // turns a DateTime into a string.
-            if(revisionDate != null) request.AddParameter("revisionDate", revisionDate); // query parameter
+            if(revisionDate != null) request.AddParameter("revisionDate", revisionDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if(nomenclature != null) request.AddParameter("nomenclature", nomenclature); // query parameter
             if(parentAssessmentFamilyTitle != null) request.AddParameter("parentAssessmentFamilyTitle", parentAssessmentFamilyTitle); // query parameter
             if(@namespace != null) request.AddParameter("namespace", @namespace); // query parameter

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Profiles.SIS.Models;
 
@@ -70,12 +71,12 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             if (beginDate.HasValue)
             {
-                request.AddParameter("beginDate", beginDate);
+                request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             }
 
             if (endDate.HasValue)
             {
-                request.AddParameter("endDate", endDate);
+                request.AddParameter("endDate", endDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             }
 
 

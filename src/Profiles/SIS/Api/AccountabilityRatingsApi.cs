@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Profiles.SIS.Models;
 
@@ -87,7 +88,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             if (ratingDate.HasValue)
             {
-                request.AddParameter("ratingDate", ratingDate);
+                request.AddParameter("ratingDate", ratingDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             }
 
             if (ratingOrganization != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Profiles.SIS.Models;
 
@@ -79,12 +80,10 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
             // Because the flag is nullable, false is sent as a filter while null means no filter
             // on the current year.
             if (currentSchoolYear != null) request.AddParameter("currentSchoolYear", currentSchoolYear);
-            // The date filters are handed to the library as DateTime values, so their text form on
-            // the wire is set by its formatting rather than here.
-            if (schoolYearOpenDate != null) request.AddParameter("schoolYearOpenDate", schoolYearOpenDate);
-            if (schoolYearEndDate != null) request.AddParameter("schoolYearEndDate", schoolYearEndDate);
-            if (schoolYearPoPOpenDate != null) request.AddParameter("schoolYearPoPOpenDate", schoolYearPoPOpenDate);
-            if (schoolYearPoPEndDate != null) request.AddParameter("schoolYearPoPEndDate", schoolYearPoPEndDate);
+            if (schoolYearOpenDate != null) request.AddParameter("schoolYearOpenDate", schoolYearOpenDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            if (schoolYearEndDate != null) request.AddParameter("schoolYearEndDate", schoolYearEndDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            if (schoolYearPoPOpenDate != null) request.AddParameter("schoolYearPoPOpenDate", schoolYearPoPOpenDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            if (schoolYearPoPEndDate != null) request.AddParameter("schoolYearPoPEndDate", schoolYearPoPEndDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             // This id is a query filter on the collection, unlike the path id used by
             // GetEEMSchoolYearsById.
             if (id != null) request.AddParameter("id", id);

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Profiles.SIS.Models;
 
@@ -58,10 +59,10 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if (credentialType != null) req.AddParameter("credentialType", credentialType); // query parameter
             if (levelDescriptor != null) req.AddParameter("levelDescriptor", levelDescriptor); // query parameter
             if (teachingCredentialDescriptor != null) req.AddParameter("teachingCredentialDescriptor", teachingCredentialDescriptor); // query parameter
-            if (credentialIssuanceDate != null) req.AddParameter("credentialIssuanceDate", credentialIssuanceDate); // query parameter
+            if (credentialIssuanceDate != null) req.AddParameter("credentialIssuanceDate", credentialIssuanceDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (repTypeOfCredentialDescriptor != null) req.AddParameter("repTypeOfCredentialDescriptor", repTypeOfCredentialDescriptor); // query parameter
             if (professionalCertificateOrLicenseNumber != null) req.AddParameter("professionalCertificateOrLicenseNumber", professionalCertificateOrLicenseNumber); // query parameter
-            if (credentialExpirationDate != null) req.AddParameter("credentialExpirationDate", credentialExpirationDate); // query parameter
+            if (credentialExpirationDate != null) req.AddParameter("credentialExpirationDate", credentialExpirationDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (teachingCredentialBasisType != null) req.AddParameter("teachingCredentialBasisType", teachingCredentialBasisType); // query parameter
             if (stateOfIssueStateAbbreviationType != null) req.AddParameter("stateOfIssueStateAbbreviationType", stateOfIssueStateAbbreviationType); // query parameter
             if (id != null) req.AddParameter("id", id); // query parameter
@@ -87,7 +88,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if (credentialType != null) req.AddParameter("credentialType", credentialType); // query parameter
             if (levelDescriptor != null) req.AddParameter("levelDescriptor", levelDescriptor); // query parameter
             if (teachingCredentialDescriptor != null) req.AddParameter("teachingCredentialDescriptor", teachingCredentialDescriptor); // query parameter
-            if (credentialIssuanceDate != null) req.AddParameter("credentialIssuanceDate", credentialIssuanceDate); // query parameter
+            if (credentialIssuanceDate != null) req.AddParameter("credentialIssuanceDate", credentialIssuanceDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (repTypeOfCredentialDescriptor != null) req.AddParameter("repTypeOfCredentialDescriptor", repTypeOfCredentialDescriptor); // query parameter
 
             // An ETag in If-None-Match lets the server answer "not modified" instead of resending

@@ -3,6 +3,7 @@ using RestSharp;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 
 namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 {
@@ -43,11 +44,11 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             request.RequestFormat = DataFormat.Json;
             if(offset != null){offset = (int)offset;request.AddParameter("offset", offset);} // query parameter
             if(limit != null){limit = (int)limit;request.AddParameter("limit", limit);} // query parameter
-            if(beginDate != null){beginDate = (DateTime)beginDate;request.AddParameter("beginDate", beginDate);} // query parameter
+            if(beginDate != null){beginDate = (DateTime)beginDate;request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));} // query parameter
             if(communityProviderId != null){communityProviderId = (int)communityProviderId;request.AddParameter("communityProviderId", communityProviderId);} // query parameter
             if(communityProviderLocationId != null){communityProviderLocationId = (int)communityProviderLocationId;request.AddParameter("communityProviderLocationId", communityProviderLocationId);} // query parameter
             if(studentUniqueId != null){studentUniqueId = (string)studentUniqueId;request.AddParameter("studentUniqueId", studentUniqueId);} // query parameter
-            if(endDate != null){endDate = (DateTime)endDate;request.AddParameter("endDate", endDate);} // query parameter
+            if(endDate != null){endDate = (DateTime)endDate;request.AddParameter("endDate", endDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));} // query parameter
             if(reasonExitedDescriptor != null){reasonExitedDescriptor = (string)reasonExitedDescriptor;request.AddParameter("reasonExitedDescriptor", reasonExitedDescriptor);} // query parameter
             if(enrollmentStatus != null){enrollmentStatus = (string)enrollmentStatus;request.AddParameter("enrollmentStatus", enrollmentStatus);} // query parameter
             if(id != null){id = (string)id;request.AddParameter("id", id);} // query parameter
@@ -70,7 +71,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 	    if(beginDate == null ||communityProviderId == null ||communityProviderLocationId == null ||studentUniqueId == null){
                 throw new System.ArgumentException("API method call is missing required parameters");
 	    }
-            if(beginDate != null){beginDate = (DateTime)beginDate;request.AddParameter("beginDate", beginDate);} // query parameter
+            if(beginDate != null){beginDate = (DateTime)beginDate;request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));} // query parameter
             if(communityProviderId != null){communityProviderId = (int)communityProviderId;request.AddParameter("communityProviderId", communityProviderId);} // query parameter
             if(communityProviderLocationId != null){communityProviderLocationId = (int)communityProviderLocationId;request.AddParameter("communityProviderLocationId", communityProviderLocationId);} // query parameter
             if(studentUniqueId != null){studentUniqueId = (string)studentUniqueId;request.AddParameter("studentUniqueId", studentUniqueId);} // query parameter

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using RestSharp;
 
 namespace Renteno.Ods.Sdk.Profiles.SIS.Api
@@ -91,7 +92,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if (studentUniqueId != null) request.AddParameter("studentUniqueId", studentUniqueId); // query parameter
             if (barcode != null) request.AddParameter("barcode", barcode); // query parameter
             if (accessLevelDescriptor != null) request.AddParameter("accessLevelDescriptor", accessLevelDescriptor); // query parameter
-            if (cardExpirationDate != null) request.AddParameter("cardExpirationDate", cardExpirationDate); // query parameter
+            if (cardExpirationDate != null) request.AddParameter("cardExpirationDate", cardExpirationDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
             if (isAcceptableUsePolicyOnFile != null) request.AddParameter("isAcceptableUsePolicyOnFile", isAcceptableUsePolicyOnFile); // query parameter
             if (userName != null) request.AddParameter("userName", userName); // query parameter
             if (password != null) request.AddParameter("password", password); // query parameter

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using RestSharp;
 using Renteno.Ods.Sdk.Profiles.SIS.Models;
 
@@ -90,8 +91,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 			if (sequenceOfCourse != null) _request.AddParameter("sequenceOfCourse", sequenceOfCourse); // query parameter
 			if (schoolYear != null) _request.AddParameter("schoolYear", schoolYear); // query parameter
 			if (termDescriptor != null) _request.AddParameter("termDescriptor", termDescriptor); // query parameter
-			if (beginDate != null) _request.AddParameter("beginDate", beginDate); // query parameter
-			if (endDate != null) _request.AddParameter("endDate", endDate); // query parameter
+			if (beginDate != null) _request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
+			if (endDate != null) _request.AddParameter("endDate", endDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
 			if (homeroomIndicator != null) _request.AddParameter("homeroomIndicator", homeroomIndicator); // query parameter
 			if (repeatIdentifierType != null) _request.AddParameter("repeatIdentifierType", repeatIdentifierType); // query parameter
 			if (teacherStudentDataLinkExclusion != null) _request.AddParameter("teacherStudentDataLinkExclusion", teacherStudentDataLinkExclusion); // query parameter
@@ -140,7 +141,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 			if (sequenceOfCourse != null) _request.AddParameter("sequenceOfCourse", sequenceOfCourse); // query parameter
 			if (schoolYear != null) _request.AddParameter("schoolYear", schoolYear); // query parameter
 			if (termDescriptor != null) _request.AddParameter("termDescriptor", termDescriptor); // query parameter
-			if (beginDate != null) _request.AddParameter("beginDate", beginDate); // query parameter
+			if (beginDate != null) _request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)); // query parameter
 			// If-None-Match carries an ETag the caller already holds, so the server can answer
 			// that its copy is unchanged instead of resending it.
 			_request.AddHeader("If-None-Match", IfNoneMatch);
