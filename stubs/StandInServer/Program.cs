@@ -214,8 +214,7 @@ namespace Renteno.Ods.Sdk.StandIn
 
         private static bool TryDate(string text, out DateTime date)
         {
-            return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out date)
-                || DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
+            return DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
         }
 
         private Collection Get(string path)

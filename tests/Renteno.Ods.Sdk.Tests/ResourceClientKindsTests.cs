@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Net;
 using Renteno.Ods.Sdk.Api;
 using Renteno.Ods.Sdk.Models;
@@ -31,6 +32,15 @@ namespace Renteno.Ods.Sdk.Tests
             return body;
         }
 
+        /// <summary>Makes the call under a culture whose date text the stand-in does not read.</summary>
+        private static T InGermanCulture<T>(Func<T> call)
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try { return call(); }
+            finally { CultureInfo.CurrentCulture = culture; }
+        }
+
         [Fact]
         public void ReadByCompositeKeyMatchesEveryPart()
         {
@@ -60,7 +70,7 @@ namespace Renteno.Ods.Sdk.Tests
             }
             Attend("Larks");
             var attended = Attend("Robins");
-            var eventByKey = events.GetStudentClassGroupAttendanceEventByKey("Absent", "Robins", 301, 1, new DateTime(2022, 10, 3), "ST-301");
+            var eventByKey = InGermanCulture(() => events.GetStudentClassGroupAttendanceEventByKey("Absent", "Robins", 301, 1, new DateTime(2022, 10, 3), "ST-301"));
             Assert.Equal(HttpStatusCode.OK, eventByKey.StatusCode);
             Assert.Equal(attended.id, eventByKey.Data.id);
         }
@@ -76,7 +86,7 @@ namespace Renteno.Ods.Sdk.Tests
             Assert.Equal(HttpStatusCode.OK, byKey.StatusCode);
             Assert.Equal(second.id, byKey.Data.id);
 
-            var filtered = api.GetLeaveEventsAll(staffUniqueId: "S-401", eventDate: new DateTime(2021, 3, 1));
+            var filtered = InGermanCulture(() => api.GetLeaveEventsAll(staffUniqueId: "S-401", eventDate: new DateTime(2021, 3, 1)));
             Assert.Equal(first.id, Assert.Single(filtered.Data).id);
         }
 
