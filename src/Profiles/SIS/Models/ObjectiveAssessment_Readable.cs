@@ -1,189 +1,81 @@
+using System;
+using System.Collections.Generic;
+
 namespace Renteno.Ods.Sdk.Profiles.SIS.Models
 {
 	/// <summary>
-	/// Each of these wrappers holds a single reference and nothing else. A new instance leaves it
-	/// null until it is set.
+	/// Read shape of an objective assessment. The property names stay lower case because they are
+	/// matched to the service's field names, so renaming one breaks that mapping. The writable
+	/// class carries the same fields.
 	/// </summary>
-	public class ObjectiveAssessmentAssessmentItem_Writable
+	public class ObjectiveAssessment_Readable
 	{
-		private AssessmentItemReference assessmentItemReferenceField;
-		public AssessmentItemReference assessmentItemReference
-		{
-			get { return assessmentItemReferenceField; }
-			set { assessmentItemReferenceField = value; }
-		}
-	}
-	public class ObjectiveAssessmentLearningObjective_Readable
-	{
-		private LearningObjectiveReference learningObjectiveReferenceField;
-		public LearningObjectiveReference learningObjectiveReference
-		{
-			get { return learningObjectiveReferenceField; }
-			set { learningObjectiveReferenceField = value; }
-		}
-	}
-	public class ObjectiveAssessmentLearningObjective_Writable
-	{
-		private LearningObjectiveReference learningObjectiveReferenceField;
-		public LearningObjectiveReference learningObjectiveReference
-		{
-			get { return learningObjectiveReferenceField; }
-			set { learningObjectiveReferenceField = value; }
-		}
-	}
-	public class ObjectiveAssessmentLearningStandard_Readable
-	{
-		private LearningStandardReference learningStandardReferenceField;
-		public LearningStandardReference learningStandardReference
-		{
-			get { return learningStandardReferenceField; }
-			set { learningStandardReferenceField = value; }
-		}
-	}
-	public class ObjectiveAssessmentLearningStandard_Writable
-	{
-		private LearningStandardReference learningStandardReferenceField;
-		public LearningStandardReference learningStandardReference
-		{
-			get { return learningStandardReferenceField; }
-			set { learningStandardReferenceField = value; }
-		}
-	}
-	/// <summary>
-	/// One performance level of an objective assessment: a descriptor plus the score range for one
-	/// reporting method. The Writable form below has the same five string fields, so a value can be
-	/// copied across field by field.
-	/// </summary>
-	public class ObjectiveAssessmentPerformanceLevel_Readable
-	{
-		private string performanceLevelDescriptorField;
-		private string assessmentReportingMethodTypeField;
+		public string id { get; set; }
+		
 		/// <summary>
-		/// Scores are kept as text exactly as given and are never parsed here. Compared as strings,
-		/// "10" sorts before "9", so convert both ends before checking that the minimum does not
-		/// exceed the maximum.
+		/// The reference information for the assessment that is related to the objective assessment.
 		/// </summary>
-		private string minimumScoreField;
-		private string maximumScoreField;
-		private string resultDatatypeTypeField;
-		public string performanceLevelDescriptor
-		{
-			get { return performanceLevelDescriptorField; }
-			set { performanceLevelDescriptorField = value; }
-		}
-		public string assessmentReportingMethodType
-		{
-			get { return assessmentReportingMethodTypeField; }
-			set { assessmentReportingMethodTypeField = value; }
-		}
-		public string minimumScore
-		{
-			get { return minimumScoreField; }
-			set { minimumScoreField = value; }
-		}
-		public string maximumScore
-		{
-			get { return maximumScoreField; }
-			set { maximumScoreField = value; }
-		}
-		public string resultDatatypeType
-		{
-			get { return resultDatatypeTypeField; }
-			set { resultDatatypeTypeField = value; }
-		}
-	}
-	public class ObjectiveAssessmentPerformanceLevel_Writable
-	{
-		private string performanceLevelDescriptorField;
-		private string assessmentReportingMethodTypeField;
-		private string minimumScoreField;
-		private string maximumScoreField;
-		private string resultDatatypeTypeField;
-		public string performanceLevelDescriptor
-		{
-			get { return performanceLevelDescriptorField; }
-			set { performanceLevelDescriptorField = value; }
-		}
-		public string assessmentReportingMethodType
-		{
-			get { return assessmentReportingMethodTypeField; }
-			set { assessmentReportingMethodTypeField = value; }
-		}
-		public string minimumScore
-		{
-			get { return minimumScoreField; }
-			set { minimumScoreField = value; }
-		}
-		public string maximumScore
-		{
-			get { return maximumScoreField; }
-			set { maximumScoreField = value; }
-		}
-		public string resultDatatypeType
-		{
-			get { return resultDatatypeTypeField; }
-			set { resultDatatypeTypeField = value; }
-		}
-	}
-	/// <summary>
-	/// A score range for one reporting method. It has the same shape as a performance level but
-	/// carries no descriptor.
-	/// </summary>
-	public class ObjectiveAssessmentScore_Readable
-	{
-		private string assessmentReportingMethodTypeField;
-		private string minimumScoreField;
-		private string maximumScoreField;
-		private string resultDatatypeTypeField;
-		public string assessmentReportingMethodType
-		{
-			get { return assessmentReportingMethodTypeField; }
-			set { assessmentReportingMethodTypeField = value; }
-		}
-		public string minimumScore
-		{
-			get { return minimumScoreField; }
-			set { minimumScoreField = value; }
-		}
-		public string maximumScore
-		{
-			get { return maximumScoreField; }
-			set { maximumScoreField = value; }
-		}
-		public string resultDatatypeType
-		{
-			get { return resultDatatypeTypeField; }
-			set { resultDatatypeTypeField = value; }
-		}
-	}
-	/// <summary>
-	/// This has the same four fields as the Readable score above, so both forms change together.
-	/// </summary>
-	public class ObjectiveAssessmentScore_Writable
-	{
-		private string assessmentReportingMethodTypeField;
-		private string minimumScoreField;
-		private string maximumScoreField;
-		private string resultDatatypeTypeField;
-		public string assessmentReportingMethodType
-		{
-			get { return assessmentReportingMethodTypeField; }
-			set { assessmentReportingMethodTypeField = value; }
-		}
-		public string minimumScore
-		{
-			get { return minimumScoreField; }
-			set { minimumScoreField = value; }
-		}
-		public string maximumScore
-		{
-			get { return maximumScoreField; }
-			set { maximumScoreField = value; }
-		}
-		public string resultDatatypeType
-		{
-			get { return resultDatatypeTypeField; }
-			set { resultDatatypeTypeField = value; }
-		}
+		public AssessmentReference assessmentReference { get; set; }
+		
+		/// <summary>
+		/// The reference to the parent objective assessment.
+		/// </summary>
+		public ObjectiveAssessmentReference parentObjectiveAssessmentReference { get; set; }
+		
+		/// <summary>
+		/// The code that identifies the objective assessment.
+		/// </summary>
+		public string identificationCode { get; set; }
+		
+		/// <summary>
+		/// The maximum possible raw score that can be assigned for the performance on the objective assessment.
+		/// </summary>
+		public Nullable<int> maxRawScore { get; set; }
+		
+		/// <summary>
+		/// The percentage that the objective assessment is worth relative to the whole assessment.
+		/// </summary>
+		public Nullable<double> percentOfAssessment { get; set; }
+		
+		/// <summary>
+		/// A human-readable name for the objective assessment.
+		/// </summary>
+		public string nomenclature { get; set; }
+		
+		/// <summary>
+		/// A human-readable description of the sub-test.
+		/// </summary>
+		public string description { get; set; }
+		
+		/// <summary>
+		/// Statements (descriptors, names) that describe specific performance outcomes, a performance-level, or a proficiency level on the assessment.
+		/// </summary>
+		public string reportingLevelDescriptor { get; set; }
+		
+		/// <summary>
+		/// A shortened description for the reporting-level descriptor.
+		/// </summary>
+		public string reportingLevelShortDescription { get; set; }
+		
+		/// <summary>
+		/// An abbreviated title for a reporting-level descriptor.
+		/// </summary>
+		public string reportingLevelLabel { get; set; }
+		
+		/// <summary>
+		/// None of these collections has an initializer, so each starts null. Create the list
+		/// before adding items.
+		/// </summary>
+		public List<ObjectiveAssessmentAssessmentItem_Readable> assessmentItems { get; set; }
+		
+		public List<ObjectiveAssessmentLearningObjective_Readable> learningObjectives { get; set; }
+		
+		public List<ObjectiveAssessmentLearningStandard_Readable> learningStandards { get; set; }
+		
+		public List<ObjectiveAssessmentPerformanceLevel_Readable> performanceLevels { get; set; }
+		
+		public List<ObjectiveAssessmentScore_Readable> scores { get; set; }
+		
+		public string _etag { get; set; }
 	}
 }
