@@ -140,10 +140,10 @@ namespace Renteno.Ods.Sdk.Api
             var sdkUsageRecord = new SdkUsageRecord();
             var jsonSerializer = new RestSharp.Serializers.JsonSerializer();
             var statisticsTracker = new StatisticsTracker();
-            var req = GetDiplomaTypeByKey (diplomaTypeId, IfNoneMatch);
+            var getResponse = GetDiplomaTypeByKey (diplomaTypeId, IfNoneMatch);
 
             // Std response codes
-            if (req.StatusCode != System.Net.HttpStatusCode.OK && req.StatusCode != System.Net.HttpStatusCode.Found) return req;
+            if (getResponse.StatusCode != System.Net.HttpStatusCode.OK && getResponse.StatusCode != System.Net.HttpStatusCode.Found) return getResponse;
 
             string jsonString;
             string jsonPatch;
@@ -154,27 +154,27 @@ namespace Renteno.Ods.Sdk.Api
                 // Sizes are taken before PatchApplier runs, so GetSizeInBytes reflects the record
                 // as fetched. UTF-8 byte counts can exceed character counts, since "é" counts as 2
                 // bytes.
-                jsonString = jsonSerializer.Serialize(req.Data);
+                jsonString = jsonSerializer.Serialize(getResponse.Data);
                 sdkUsageRecord.GetSizeInBytes = System.Text.Encoding.UTF8.GetByteCount(jsonString);
                 jsonPatch = jsonSerializer.Serialize(patchDiplomaType);
                 sdkUsageRecord.PatchSizeInBytes = System.Text.Encoding.UTF8.GetByteCount(jsonPatch);
             }
 
-            // req.Data is changed in place, and that same object is the PUT body.
-            new PatchApplier().Execute(req.Data, patchDiplomaType);
+            // getResponse.Data is changed in place, and that same object is the PUT body.
+            new PatchApplier().Execute(getResponse.Data, patchDiplomaType);
             // The id comes from the fetched record, so lookup by key still PUTs to
             // /diplomaTypes/{id}.
-            var req2 = PutDiplomaType(req.Data.id, null, req.Data);
+            var putResponse = PutDiplomaType(getResponse.Data.id, null, getResponse.Data);
 
             if (statisticsTracker.ShouldTrackStatistics)
             {
                 // This is measured after the PUT, which may have replaced id from a Location
                 // header.
-                var jsonPut = jsonSerializer.Serialize(req.Data);
+                var jsonPut = jsonSerializer.Serialize(getResponse.Data);
                 sdkUsageRecord.PutSizeInBytes = System.Text.Encoding.UTF8.GetByteCount(jsonPut);
                 statisticsTracker.TrackIfEnabled(sdkUsageRecord);
             }
-            return req2;
+            return putResponse;
         }
         
         /// <summary>
@@ -191,10 +191,10 @@ namespace Renteno.Ods.Sdk.Api
             var sdkUsageRecord = new SdkUsageRecord();
             var jsonSerializer = new RestSharp.Serializers.JsonSerializer();
             var statisticsTracker = new StatisticsTracker();
-            var req = GetDiplomaTypesById (id, IfNoneMatch);
+            var getResponse = GetDiplomaTypesById (id, IfNoneMatch);
 
             // Std response codes
-            if (req.StatusCode != System.Net.HttpStatusCode.OK && req.StatusCode != System.Net.HttpStatusCode.Found) return req;
+            if (getResponse.StatusCode != System.Net.HttpStatusCode.OK && getResponse.StatusCode != System.Net.HttpStatusCode.Found) return getResponse;
 
             string jsonString;
             string jsonPatch;
@@ -202,22 +202,22 @@ namespace Renteno.Ods.Sdk.Api
                 sdkUsageRecord.DateTimeStamp = DateTime.Now;
                 sdkUsageRecord.HttpMethod = "PatchGetDiplomaTypesById";
                 sdkUsageRecord.Url = "/diplomaTypes/{id}";
-                jsonString = jsonSerializer.Serialize(req.Data);
+                jsonString = jsonSerializer.Serialize(getResponse.Data);
                 sdkUsageRecord.GetSizeInBytes = System.Text.Encoding.UTF8.GetByteCount(jsonString);
                 jsonPatch = jsonSerializer.Serialize(patchDiplomaType);
                 sdkUsageRecord.PatchSizeInBytes = System.Text.Encoding.UTF8.GetByteCount(jsonPatch);
             }
 
-            new PatchApplier().Execute(req.Data, patchDiplomaType);
-            var req2 = PutDiplomaType(req.Data.id, null, req.Data);
+            new PatchApplier().Execute(getResponse.Data, patchDiplomaType);
+            var putResponse = PutDiplomaType(getResponse.Data.id, null, getResponse.Data);
 
             if (statisticsTracker.ShouldTrackStatistics)
             {
-                var jsonPut = jsonSerializer.Serialize(req.Data);
+                var jsonPut = jsonSerializer.Serialize(getResponse.Data);
                 sdkUsageRecord.PutSizeInBytes = System.Text.Encoding.UTF8.GetByteCount(jsonPut);
                 statisticsTracker.TrackIfEnabled(sdkUsageRecord);
             }
-            return req2;
+            return putResponse;
         }
         
     }
