@@ -326,11 +326,11 @@ namespace Renteno.Ods.Sdk.Api.Composites
             if (!restResponse.IsValidRestResponse())
                 return restResponse.CopyRestResponse<LibraryStaff>(null);
 
-            var libStudents = GetManualLibraryStaffComposite(new List<Staff> { restResponse.Data }, restResponse);
+            var libStaff = GetManualLibraryStaffComposite(new List<Staff> { restResponse.Data }, restResponse);
 
             // The composite was given exactly one staff record, so on success SingleOrDefault yields
             // it; after a failed lookup the list is empty and it yields null.
-            return libStudents.CopyRestResponse(libStudents.Data.SingleOrDefault());
+            return libStaff.CopyRestResponse(libStaff.Data.SingleOrDefault());
         }
 
         /// <summary>
@@ -343,9 +343,9 @@ namespace Renteno.Ods.Sdk.Api.Composites
             if (!restResponse.IsValidRestResponse())
                 return restResponse.CopyRestResponse<LibraryStaff>(null);
 
-            var libStudents = GetManualLibraryStaffComposite(new List<Staff> { restResponse.Data }, restResponse);
+            var libStaff = GetManualLibraryStaffComposite(new List<Staff> { restResponse.Data }, restResponse);
 
-            return libStudents.CopyRestResponse(libStudents.Data.SingleOrDefault());
+            return libStaff.CopyRestResponse(libStaff.Data.SingleOrDefault());
         }
 
         /// <summary>
