@@ -20,7 +20,7 @@ namespace Renteno.Ods.Sdk.Api
 
         /// <summary>
         /// Initializes a new instance of the <see cref="CohortScopeTypesApi"/> class
-        /// using the IRestClient impl           ementation provided.
+        /// using the IRestClient implementation provided.
         /// </summary>
         /// <remarks>
         /// An IRestClient instance is the most basic container available

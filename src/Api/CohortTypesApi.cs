@@ -19,7 +19,7 @@ namespace Renteno.Ods.Sdk.Api
 
         /// <summary>
         /// Initializes a new instance of the <see cref="CohortTypesApi"/> class
-        /// using the IRestClient impl           ementation provided.
+        /// using the IRestClient implementation provided.
         /// </summary>
         /// <remarks>
         /// An IRestClient instance is the most basic container available
