@@ -115,7 +115,7 @@ namespace Renteno.Ods.Sdk.Composites.FoodService
             // students in one homeroom trigger one staff-section lookup for that section instead
             // of 30.
             var staffSectionAssociationsForKey = new Dictionary<string, List<string>>();
-            var staffSectionAssociationsCache = new Dictionary<string, Staff>();
+            var staffCache = new Dictionary<string, Staff>();
             var parentsCache = new Dictionary<string, Parent>();
 
             // Copies only the student fields the composite exposes. The address, identification
@@ -222,14 +222,14 @@ namespace Renteno.Ods.Sdk.Composites.FoodService
                     {
                         // Staff records are cached by staffUniqueId across all sections and
                         // students in this call.
-                        if (!staffSectionAssociationsCache.ContainsKey(staffId))
+                        if (!staffCache.ContainsKey(staffId))
                         {
                             var staffsResponse = _staffsApi.GetStaffByKey(staffId);
                             if (!staffsResponse.IsValidRestResponse())
                                 return staffsResponse.CopyRestResponse(result);
-                            staffSectionAssociationsCache.Add(staffId, staffsResponse.Data);
+                            staffCache.Add(staffId, staffsResponse.Data);
                         }
-                        var staff = staffSectionAssociationsCache[staffId];
+                        var staff = staffCache[staffId];
                         // Each section gets its own staff entries built from the cached record. A
                         // teacher shared by two sections appears in both lists.
                         section.staff.Add(new FoodServiceStudent_studentSectionAssociation_staffSectionAssociation
