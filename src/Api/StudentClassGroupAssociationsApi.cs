@@ -142,9 +142,9 @@ namespace Renteno.Ods.Sdk.Api
             request.AddHeader("If-None-Match", IfNoneMatch);
             // The header is added even when IfNoneMatch is null, and a 304 Not Modified reply
             // comes back with no deserialized Data.
-            RestSharp.IRestResponse<StudentClassGroupAssociation> responseg = client.Execute<StudentClassGroupAssociation>(request);
+            RestSharp.IRestResponse<StudentClassGroupAssociation> response = client.Execute<StudentClassGroupAssociation>(request);
             
-            return responseg; 
+            return response; 
         }
         
 
@@ -213,9 +213,9 @@ namespace Renteno.Ods.Sdk.Api
 
             // header params
             request.AddHeader("If-None-Match", IfNoneMatch);
-            RestSharp.IRestResponse<StudentClassGroupAssociation> responseg = client.Execute<StudentClassGroupAssociation>(request);
+            RestSharp.IRestResponse<StudentClassGroupAssociation> response = client.Execute<StudentClassGroupAssociation>(request);
             
-            return responseg; 
+            return response; 
         }
         
 

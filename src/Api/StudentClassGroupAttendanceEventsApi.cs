@@ -145,9 +145,9 @@ namespace Renteno.Ods.Sdk.Api
             request.AddHeader("If-None-Match", IfNoneMatch);
             // The header is added even when IfNoneMatch is null, and a 304 Not Modified reply
             // comes back with no deserialized Data.
-            RestSharp.IRestResponse<StudentClassGroupAttendanceEvent> responseg = client.Execute<StudentClassGroupAttendanceEvent>(request);
+            RestSharp.IRestResponse<StudentClassGroupAttendanceEvent> response = client.Execute<StudentClassGroupAttendanceEvent>(request);
             
-            return responseg; 
+            return response; 
         }
         
 
@@ -216,9 +216,9 @@ namespace Renteno.Ods.Sdk.Api
             request.AddHeader("If-None-Match", IfNoneMatch);
             // A 304 reply comes back with null Data, and callers such as the patch methods depend
             // on the status check for that.
-            RestSharp.IRestResponse<StudentClassGroupAttendanceEvent> responseg = client.Execute<StudentClassGroupAttendanceEvent>(request);
+            RestSharp.IRestResponse<StudentClassGroupAttendanceEvent> response = client.Execute<StudentClassGroupAttendanceEvent>(request);
             
-            return responseg; 
+            return response; 
         }
         
 
