@@ -36,17 +36,17 @@ namespace Renteno.Ods.Sdk.Api {
         {
             var path_ = "/visaTypes";
 
-            var resourcePath_ = new RestRequest(path_, Method.GET);
-            resourcePath_.RequestFormat = DataFormat.Json;
+            var request_ = new RestRequest(path_, Method.GET);
+            request_.RequestFormat = DataFormat.Json;
     
             // Only null is left out, so the server's defaults apply. An offset of 0 is still sent.
             // On a GET, RestSharp puts these values in the query string.
-            if (offset != null) resourcePath_.AddParameter("offset", offset); // query parameter
+            if (offset != null) request_.AddParameter("offset", offset); // query parameter
  
-            if (limit != null) resourcePath_.AddParameter("limit", limit); // query parameter
+            if (limit != null) request_.AddParameter("limit", limit); // query parameter
 
             // make the HTTP request
-            IRestResponse<List<VisaType>> response_ = (IRestResponse<List<VisaType>>) client.Execute<List<VisaType>>(resourcePath_);
+            IRestResponse<List<VisaType>> response_ = client.Execute<List<VisaType>>(request_);
     
             return response_;
         }
@@ -69,27 +69,27 @@ namespace Renteno.Ods.Sdk.Api {
         {
             var path_ = "/visaTypes";
 
-            var resourcePath_ = new RestRequest(path_, Method.GET);
-            resourcePath_.RequestFormat = DataFormat.Json;
+            var request_ = new RestRequest(path_, Method.GET);
+            request_.RequestFormat = DataFormat.Json;
     
             // Each filter is added only when non-null. An empty string is still sent as an empty
             // query value.
-            if (offset != null) resourcePath_.AddParameter("offset", offset); // query parameter
+            if (offset != null) request_.AddParameter("offset", offset); // query parameter
  
-            if (limit != null) resourcePath_.AddParameter("limit", limit); // query parameter
+            if (limit != null) request_.AddParameter("limit", limit); // query parameter
  
-            if (visaTypeId != null) resourcePath_.AddParameter("visaTypeId", visaTypeId); // query parameter
+            if (visaTypeId != null) request_.AddParameter("visaTypeId", visaTypeId); // query parameter
  
-            if (codeValue != null) resourcePath_.AddParameter("codeValue", codeValue); // query parameter
+            if (codeValue != null) request_.AddParameter("codeValue", codeValue); // query parameter
  
-            if (description != null) resourcePath_.AddParameter("description", description); // query parameter
+            if (description != null) request_.AddParameter("description", description); // query parameter
  
-            if (shortDescription != null) resourcePath_.AddParameter("shortDescription", shortDescription); // query parameter
+            if (shortDescription != null) request_.AddParameter("shortDescription", shortDescription); // query parameter
  
-            if (id != null) resourcePath_.AddParameter("id", id); // query parameter
+            if (id != null) request_.AddParameter("id", id); // query parameter
 
             // make the HTTP request
-            IRestResponse<List<VisaType>> response_ = (IRestResponse<List<VisaType>>) client.Execute<List<VisaType>>(resourcePath_);
+            IRestResponse<List<VisaType>> response_ = client.Execute<List<VisaType>>(request_);
     
             return response_;
         }
@@ -111,14 +111,14 @@ namespace Renteno.Ods.Sdk.Api {
 
             var path_ = "/visaTypes";
 
-            var resourcePath_ = new RestRequest(path_, Method.GET);
-            resourcePath_.RequestFormat = DataFormat.Json;
+            var request_ = new RestRequest(path_, Method.GET);
+            request_.RequestFormat = DataFormat.Json;
     
-            if (visaTypeId != null) resourcePath_.AddParameter("visaTypeId", visaTypeId); // query parameter
-            resourcePath_.AddHeader("If-None-Match", IfNoneMatch); // header parameter
+            if (visaTypeId != null) request_.AddParameter("visaTypeId", visaTypeId); // query parameter
+            request_.AddHeader("If-None-Match", IfNoneMatch); // header parameter
 
             // make the HTTP request
-            IRestResponse<VisaType> response_ = (IRestResponse<VisaType>) client.Execute<VisaType>(resourcePath_);
+            IRestResponse<VisaType> response_ = client.Execute<VisaType>(request_);
     
             return response_;
         }
@@ -139,13 +139,13 @@ namespace Renteno.Ods.Sdk.Api {
 
             var path_ = "/visaTypes";
 
-            var resourcePath_ = new RestRequest(path_, Method.POST);
-            resourcePath_.RequestFormat = DataFormat.Json;
+            var request_ = new RestRequest(path_, Method.POST);
+            request_.RequestFormat = DataFormat.Json;
 
-            resourcePath_.AddBody(body); // http body (model) parameter
+            request_.AddBody(body); // http body (model) parameter
 
             // make the HTTP request
-            IRestResponse response_ = client.Execute(resourcePath_);
+            IRestResponse response_ = client.Execute(request_);
 
             // The new id is read from the Location header, not the response body. For example,
             // "/visaTypes/abc123" split on '/' gives "abc123", which is written into the caller's
@@ -176,14 +176,14 @@ namespace Renteno.Ods.Sdk.Api {
 
             var path_ = "/visaTypes/{id}";
 
-            var resourcePath_ = new RestRequest(path_, Method.GET);
-            resourcePath_.RequestFormat = DataFormat.Json;
+            var request_ = new RestRequest(path_, Method.GET);
+            request_.RequestFormat = DataFormat.Json;
     
-            resourcePath_.AddUrlSegment("id", id); // path (url-segment) parameter
-            resourcePath_.AddHeader("If-None-Match", IfNoneMatch); // header parameter
+            request_.AddUrlSegment("id", id); // path (url-segment) parameter
+            request_.AddHeader("If-None-Match", IfNoneMatch); // header parameter
 
             // make the HTTP request
-            IRestResponse<VisaType> response_ = (IRestResponse<VisaType>) client.Execute<VisaType>(resourcePath_);
+            IRestResponse<VisaType> response_ = client.Execute<VisaType>(request_);
     
             return response_;
         }
@@ -208,16 +208,16 @@ namespace Renteno.Ods.Sdk.Api {
 
             var path_ = "/visaTypes/{id}";
 
-            var resourcePath_ = new RestRequest(path_, Method.PUT);
-            resourcePath_.RequestFormat = DataFormat.Json;
+            var request_ = new RestRequest(path_, Method.PUT);
+            request_.RequestFormat = DataFormat.Json;
     
-            resourcePath_.AddUrlSegment("id", id); // path (url-segment) parameter
-            resourcePath_.AddHeader("If-Match", IfMatch); // header parameter
+            request_.AddUrlSegment("id", id); // path (url-segment) parameter
+            request_.AddHeader("If-Match", IfMatch); // header parameter
 
-            resourcePath_.AddBody(body); // http body (model) parameter
+            request_.AddBody(body); // http body (model) parameter
 
             // make the HTTP request
-            IRestResponse response_ = client.Execute(resourcePath_);
+            IRestResponse response_ = client.Execute(request_);
 
             // This does the same Location handling as the POST, so the caller's body can come back
             // with its id changed.
@@ -246,14 +246,14 @@ namespace Renteno.Ods.Sdk.Api {
 
             var path_ = "/visaTypes/{id}";
 
-            var resourcePath_ = new RestRequest(path_, Method.DELETE);
-            resourcePath_.RequestFormat = DataFormat.Json;
+            var request_ = new RestRequest(path_, Method.DELETE);
+            request_.RequestFormat = DataFormat.Json;
     
-            resourcePath_.AddUrlSegment("id", id); // path (url-segment) parameter
-            resourcePath_.AddHeader("If-Match", IfMatch); // header parameter
+            request_.AddUrlSegment("id", id); // path (url-segment) parameter
+            request_.AddHeader("If-Match", IfMatch); // header parameter
 
             // make the HTTP request
-            IRestResponse response_ = client.Execute(resourcePath_);
+            IRestResponse response_ = client.Execute(request_);
     
             return response_;
         }
