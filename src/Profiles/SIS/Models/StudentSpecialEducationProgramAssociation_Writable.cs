@@ -12,244 +12,244 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Models
         /// This class mirrors the readable form field for field, so a member added to one usually
         /// needs the same member in the other.
         /// </summary>
-        private string adot;
+        private string _id;
 
-        private EducationOrganizationReference adou;
+        private EducationOrganizationReference _educationOrganizationReference;
 
-        private ProgramReference adov;
+        private ProgramReference _programReference;
 
-        private StudentReference adow;
+        private StudentReference _studentReference;
 
         /// <summary>
         /// Nullable dates let an unset value stay null instead of DateTime.MinValue; how null is
         /// written into the request depends on the serializer in use.
         /// </summary>
-        private System.Nullable<System.DateTime> adox;
+        private System.Nullable<System.DateTime> _beginDate;
 
-        private System.Nullable<System.DateTime> adoy;
+        private System.Nullable<System.DateTime> _endDate;
 
-        private string adoz;
+        private string _reasonExitedDescriptor;
 
-        private System.Nullable<bool> adpa;
+        private System.Nullable<bool> _servedOutsideOfRegularSession;
 
-        private string adpb;
+        private string _enrollmentStatus;
 
-        private System.Nullable<bool> adpc;
+        private System.Nullable<bool> _ideaEligibility;
 
-        private string adpd;
+        private string _specialEducationSettingDescriptor;
 
         /// <summary>
         /// A null hour count is distinct from zero, and nothing here checks that values are not
         /// negative.
         /// </summary>
-        private System.Nullable<double> adpe;
+        private System.Nullable<double> _specialEducationHoursPerWeek;
 
-        private System.Nullable<double> adpf;
+        private System.Nullable<double> _schoolHoursPerWeek;
 
-        private System.Nullable<bool> adpg;
+        private System.Nullable<bool> _multiplyDisabled;
 
-        private System.Nullable<bool> adph;
+        private System.Nullable<bool> _medicallyFragile;
 
-        private System.Nullable<System.DateTime> adpi;
+        private System.Nullable<System.DateTime> _lastEvaluationDate;
 
-        private System.Nullable<System.DateTime> adpj;
+        private System.Nullable<System.DateTime> _iepReviewDate;
 
-        private System.Nullable<System.DateTime> adpk;
+        private System.Nullable<System.DateTime> _iepBeginDate;
 
-        private System.Nullable<System.DateTime> adpl;
+        private System.Nullable<System.DateTime> _iepEndDate;
 
-        private System.Nullable<System.DateTime> adpm;
+        private System.Nullable<System.DateTime> _planDate;
 
-        private System.Nullable<double> adpn;
+        private System.Nullable<double> _section52FTE;
 
-        private System.Nullable<double> adpo;
+        private System.Nullable<double> _section53FTE;
 
-        private System.Nullable<System.DateTime> adpp;
+        private System.Nullable<System.DateTime> _dateOfParentalConsent;
 
         /// <summary>
         /// Nullable, so leaving it unset differs from setting it to zero.
         /// </summary>
-        private System.Nullable<int> adpq;
+        private System.Nullable<int> _daysBeyondTimeline;
 
-        private System.Nullable<System.DateTime> adpr;
+        private System.Nullable<System.DateTime> _initialIEPCompletionDate;
 
-        private string adps;
+        private string _partCTransitionTimelinessDescriptor;
 
-        private string adpt;
+        private string _resultOfInitialIEPDescriptor;
 
-        private string adpu;
+        private string _timelinessOfInitialIEPDescriptor;
 
-        private string adpv;
+        private string _typeOfPlanDescriptor;
 
-        private System.Nullable<System.DateTime> adpw;
+        private System.Nullable<System.DateTime> _additionalPlanDate;
 
         /// <summary>
         /// These lists hold the writable child types, not the readable ones, and stay null until
         /// they are assigned.
         /// </summary>
-        private List<StudentProgramAssociationService_StudentSpecialEducationProgramAssociation_Writable> adpx;
+        private List<StudentProgramAssociationService_StudentSpecialEducationProgramAssociation_Writable> _services;
 
-        private List<StudentSpecialEducationProgramAssociationProgramSupport_Writable> adpy;
+        private List<StudentSpecialEducationProgramAssociationProgramSupport_Writable> _programSupports;
 
-        private List<StudentSpecialEducationProgramAssociationServiceProvider_Writable> adpz;
+        private List<StudentSpecialEducationProgramAssociationServiceProvider_Writable> _serviceProviders;
 
-        private string adqa;
+        private string __etag;
 
         ///<summary>
         /// This is a 32 character universally unique identifier (UUID) created as a hash of the resource name and its natural keys.
         ///</summary>
-        public string id { get => adot; set => adot = value; }
+        public string id { get => _id; set => _id = value; }
 
         /// <summary>
         /// The references stay null unless they are set; this class does not require them.
         /// </summary>
-        public EducationOrganizationReference educationOrganizationReference { get => adou; set => adou = value; }
+        public EducationOrganizationReference educationOrganizationReference { get => _educationOrganizationReference; set => _educationOrganizationReference = value; }
 
-        public ProgramReference programReference { get => adov; set => adov = value; }
+        public ProgramReference programReference { get => _programReference; set => _programReference = value; }
 
-        public StudentReference studentReference { get => adow; set => adow = value; }
+        public StudentReference studentReference { get => _studentReference; set => _studentReference = value; }
 
         ///<summary>
         /// The first date of enrollment in the special education program. [SC 186.12(c)(3) and (6)]
         ///</summary>
-        public System.Nullable<System.DateTime> beginDate { get => adox; set => adox = value; }
+        public System.Nullable<System.DateTime> beginDate { get => _beginDate; set => _beginDate = value; }
 
         ///<summary>
         /// The last date of enrollment in the special education program. [SC 186.12(c)(4) and (7)]
         ///</summary>
-        public System.Nullable<System.DateTime> endDate { get => adoy; set => adoy = value; }
+        public System.Nullable<System.DateTime> endDate { get => _endDate; set => _endDate = value; }
 
         ///<summary>
         /// The reason the student was exited from the special education program.
         ///</summary>
-        public string reasonExitedDescriptor { get => adoz; set => adoz = value; }
+        public string reasonExitedDescriptor { get => _reasonExitedDescriptor; set => _reasonExitedDescriptor = value; }
 
         ///<summary>
         /// Indicates whether the student was served outside of the regular academic year (i.e. extended year services or before/after school).
         ///</summary>
-        public System.Nullable<bool> servedOutsideOfRegularSession { get => adpa; set => adpa = value; }
+        public System.Nullable<bool> servedOutsideOfRegularSession { get => _servedOutsideOfRegularSession; set => _servedOutsideOfRegularSession = value; }
 
         ///<summary>
         /// (SC 186.12(i)) The enrollment status of the student in the special education program.
         ///</summary>
-        public string enrollmentStatus { get => adpb; set => adpb = value; }
+        public string enrollmentStatus { get => _enrollmentStatus; set => _enrollmentStatus = value; }
 
         ///<summary>
         /// Indicates whether the student’s classification under IDEA is qualified/eligible for a defined special education status.
         ///</summary>
-        public System.Nullable<bool> ideaEligibility { get => adpc; set => adpc = value; }
+        public System.Nullable<bool> ideaEligibility { get => _ideaEligibility; set => _ideaEligibility = value; }
 
         ///<summary>
         /// The special education setting in which the student received most of their special education and related services.
         ///</summary>
-        public string specialEducationSettingDescriptor { get => adpd; set => adpd = value; }
+        public string specialEducationSettingDescriptor { get => _specialEducationSettingDescriptor; set => _specialEducationSettingDescriptor = value; }
 
         ///<summary>
         /// The average number of hours per week that a student received special education and related services.
         ///</summary>
-        public System.Nullable<double> specialEducationHoursPerWeek { get => adpe; set => adpe = value; }
+        public System.Nullable<double> specialEducationHoursPerWeek { get => _specialEducationHoursPerWeek; set => _specialEducationHoursPerWeek = value; }
 
         ///<summary>
         /// The average number of instructional_contact hours of the school or center calendar. This element is especially important for special education reporting in determining the appropriate calculation of the special education FTE in “day treatment” settings, which consist of students with severe emotional disturbances.
         ///</summary>
-        public System.Nullable<double> schoolHoursPerWeek { get => adpf; set => adpf = value; }
+        public System.Nullable<double> schoolHoursPerWeek { get => _schoolHoursPerWeek; set => _schoolHoursPerWeek = value; }
 
         ///<summary>
         /// Indicates whether the student is reported as a multiply receiving more than one primary disability.
         ///</summary>
-        public System.Nullable<bool> multiplyDisabled { get => adpg; set => adpg = value; }
+        public System.Nullable<bool> multiplyDisabled { get => _multiplyDisabled; set => _multiplyDisabled = value; }
 
         ///<summary>
         /// Indicates whether the student is medically fragile.
         ///</summary>
-        public System.Nullable<bool> medicallyFragile { get => adph; set => adph = value; }
+        public System.Nullable<bool> medicallyFragile { get => _medicallyFragile; set => _medicallyFragile = value; }
 
         ///<summary>
         /// The most recent date the student was last evaluated or re-evaluated for special education services.
         ///</summary>
-        public System.Nullable<System.DateTime> lastEvaluationDate { get => adpi; set => adpi = value; }
+        public System.Nullable<System.DateTime> lastEvaluationDate { get => _lastEvaluationDate; set => _lastEvaluationDate = value; }
 
         ///<summary>
         /// The date of the last IEP Team meeting that reviewed progress toward annual goals on the IEP.
         ///</summary>
-        public System.Nullable<System.DateTime> iepReviewDate { get => adpj; set => adpj = value; }
+        public System.Nullable<System.DateTime> iepReviewDate { get => _iepReviewDate; set => _iepReviewDate = value; }
 
         ///<summary>
         /// The first date the current signed IEP is to be put in place.
         ///</summary>
-        public System.Nullable<System.DateTime> iepBeginDate { get => adpk; set => adpk = value; }
+        public System.Nullable<System.DateTime> iepBeginDate { get => _iepBeginDate; set => _iepBeginDate = value; }
 
         ///<summary>
         /// The date that the designated IEP is no longer in effect.
         ///</summary>
-        public System.Nullable<System.DateTime> iepEndDate { get => adpl; set => adpl = value; }
+        public System.Nullable<System.DateTime> iepEndDate { get => _iepEndDate; set => _iepEndDate = value; }
 
         ///<summary>
         /// The date when the plan was signed by the administrator and parent.
         ///</summary>
-        public System.Nullable<System.DateTime> planDate { get => adpm; set => adpm = value; }
+        public System.Nullable<System.DateTime> planDate { get => _planDate; set => _planDate = value; }
 
         /// <summary>
         /// These FTE values are not checked here, so any double, including a negative one, is
         /// stored as given.
         /// </summary>
-        public System.Nullable<double> section52FTE { get => adpn; set => adpn = value; }
+        public System.Nullable<double> section52FTE { get => _section52FTE; set => _section52FTE = value; }
 
-        public System.Nullable<double> section53FTE { get => adpo; set => adpo = value; }
+        public System.Nullable<double> section53FTE { get => _section53FTE; set => _section53FTE = value; }
 
         ///<summary>
         /// Date of the parental consent for provision of special education services.
         ///</summary>
-        public System.Nullable<System.DateTime> dateOfParentalConsent { get => adpp; set => adpp = value; }
+        public System.Nullable<System.DateTime> dateOfParentalConsent { get => _dateOfParentalConsent; set => _dateOfParentalConsent = value; }
 
         ///<summary>
         /// No. of Days beyond the 60-day mandated timeline for completion of the Initial IEP.
         ///</summary>
-        public System.Nullable<int> daysBeyondTimeline { get => adpq; set => adpq = value; }
+        public System.Nullable<int> daysBeyondTimeline { get => _daysBeyondTimeline; set => _daysBeyondTimeline = value; }
 
         ///<summary>
         /// The date the Initial IEP was completed.
         ///</summary>
-        public System.Nullable<System.DateTime> initialIEPCompletionDate { get => adpr; set => adpr = value; }
+        public System.Nullable<System.DateTime> initialIEPCompletionDate { get => _initialIEPCompletionDate; set => _initialIEPCompletionDate = value; }
 
         ///<summary>
         /// The Transition Timeliness descriptor.
         ///</summary>
-        public string partCTransitionTimelinessDescriptor { get => adps; set => adps = value; }
+        public string partCTransitionTimelinessDescriptor { get => _partCTransitionTimelinessDescriptor; set => _partCTransitionTimelinessDescriptor = value; }
 
         ///<summary>
         /// The results of the Initial IEP.
         ///</summary>
-        public string resultOfInitialIEPDescriptor { get => adpt; set => adpt = value; }
+        public string resultOfInitialIEPDescriptor { get => _resultOfInitialIEPDescriptor; set => _resultOfInitialIEPDescriptor = value; }
 
         ///<summary>
         /// The Timeliness of the Initial IEP.
         ///</summary>
-        public string timelinessOfInitialIEPDescriptor { get => adpu; set => adpu = value; }
+        public string timelinessOfInitialIEPDescriptor { get => _timelinessOfInitialIEPDescriptor; set => _timelinessOfInitialIEPDescriptor = value; }
 
         ///<summary>
         /// The type of plan for the student, such as IEP or 504
         ///</summary>
-        public string typeOfPlanDescriptor { get => adpv; set => adpv = value; }
+        public string typeOfPlanDescriptor { get => _typeOfPlanDescriptor; set => _typeOfPlanDescriptor = value; }
 
         ///<summary>
         /// The date of an additional plan.
         ///</summary>
-        public System.Nullable<System.DateTime> additionalPlanDate { get => adpw; set => adpw = value; }
+        public System.Nullable<System.DateTime> additionalPlanDate { get => _additionalPlanDate; set => _additionalPlanDate = value; }
 
         /// <summary>
         /// The setter keeps the list it is given, so later changes to that list appear in this
         /// object.
         /// </summary>
-        public List<StudentProgramAssociationService_StudentSpecialEducationProgramAssociation_Writable> services { get => adpx; set => adpx = value; }
+        public List<StudentProgramAssociationService_StudentSpecialEducationProgramAssociation_Writable> services { get => _services; set => _services = value; }
 
-        public List<StudentSpecialEducationProgramAssociationProgramSupport_Writable> programSupports { get => adpy; set => adpy = value; }
+        public List<StudentSpecialEducationProgramAssociationProgramSupport_Writable> programSupports { get => _programSupports; set => _programSupports = value; }
 
-        public List<StudentSpecialEducationProgramAssociationServiceProvider_Writable> serviceProviders { get => adpz; set => adpz = value; }
+        public List<StudentSpecialEducationProgramAssociationServiceProvider_Writable> serviceProviders { get => _serviceProviders; set => _serviceProviders = value; }
 
         /// <summary>
         /// Stored and returned unchanged; nothing in this class reads or sets it.
         /// </summary>
-        public string _etag { get => adqa; set => adqa = value; }
+        public string _etag { get => __etag; set => __etag = value; }
     }
 }

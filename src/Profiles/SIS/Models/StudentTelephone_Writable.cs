@@ -8,35 +8,35 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Models
     /// </summary>
     public class StudentTelephone_Writable
     {
-        private string adqf;
+        private string _telephoneNumberType;
 
-        private string adqg;
+        private string _telephoneNumber;
 
         /// <summary>
         /// Not checked, so duplicate or negative priorities are kept as set.
         /// </summary>
-        private System.Nullable<int> adqh;
+        private System.Nullable<int> _orderOfPriority;
 
-        private System.Nullable<bool> adqi;
+        private System.Nullable<bool> _textMessageCapabilityIndicator;
 
         ///<summary>
         /// The type of the telephone number.
         ///</summary>
-        public string telephoneNumberType { get => adqf; set => adqf = value; }
+        public string telephoneNumberType { get => _telephoneNumberType; set => _telephoneNumberType = value; }
 
         ///<summary>
         /// The telephone number.
         ///</summary>
-        public string telephoneNumber { get => adqg; set => adqg = value; }
+        public string telephoneNumber { get => _telephoneNumber; set => _telephoneNumber = value; }
 
         ///<summary>
         /// The order of priority for users of the telephone number.
         ///</summary>
-        public System.Nullable<int> orderOfPriority { get => adqh; set => adqh = value; }
+        public System.Nullable<int> orderOfPriority { get => _orderOfPriority; set => _orderOfPriority = value; }
 
         ///<summary>
         /// An indication of whether the telephone number can receive Text messages.
         ///</summary>
-        public System.Nullable<bool> textMessageCapabilityIndicator { get => adqi; set => adqi = value; }
+        public System.Nullable<bool> textMessageCapabilityIndicator { get => _textMessageCapabilityIndicator; set => _textMessageCapabilityIndicator = value; }
     }
 }
