@@ -31,25 +31,25 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/providerTypeDescriptors", Method.GET);
+			var request = new RestRequest("/providerTypeDescriptors", Method.GET);
 			// Setting the format to JSON before any body is added makes AddBody serialize as JSON
 			// rather than XML.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				
 							// Null means the server applies its own default, so the parameter is
 							// left off the query string rather than sent empty; zero is still
 							// sent.
-							if (offset != null) path_.AddParameter("offset", offset); // query parameter
-							if (limit != null) path_.AddParameter("limit", limit); // query parameter
+							if (offset != null) request.AddParameter("offset", offset); // query parameter
+							if (limit != null) request.AddParameter("limit", limit); // query parameter
 						
 			 // This profile media type asks the server for the readable shape; without it the
 			 // response may not match ProviderTypeDescriptor_Readable.
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.providertypedescriptor.sis.readable+json");
+			 request.AddHeader("Accept", "application/vnd.ed-fi.providertypedescriptor.sis.readable+json");
 			 
 			 
 			 // Execute returns a response even on HTTP errors or network failure, so callers must
 			 // inspect StatusCode and ErrorException themselves.
-			 IRestResponse<List<ProviderTypeDescriptor_Readable>> response = client.Execute<List<ProviderTypeDescriptor_Readable>>(path_);
+			 IRestResponse<List<ProviderTypeDescriptor_Readable>> response = client.Execute<List<ProviderTypeDescriptor_Readable>>(request);
 			
 			return response; 
 		}
@@ -65,24 +65,24 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/providerTypeDescriptors", Method.GET);
+			var request = new RestRequest("/providerTypeDescriptors", Method.GET);
 			// Same request shape as the two-argument overload; the extra filters are only added
 			// when non-null.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				
-							if (offset != null) path_.AddParameter("offset", offset); // query parameter
-							if (limit != null) path_.AddParameter("limit", limit); // query parameter
+							if (offset != null) request.AddParameter("offset", offset); // query parameter
+							if (limit != null) request.AddParameter("limit", limit); // query parameter
 					 	// Filters combine on the server; passing all four narrows the same
 					 	// collection query, e.g. offset 0, limit 25 and one providerType.
-					 	if (providerTypeDescriptorId != null) path_.AddParameter("providerTypeDescriptorId", providerTypeDescriptorId); // query parameter
-					 	if (providerType != null) path_.AddParameter("providerType", providerType); // query parameter
+					 	if (providerTypeDescriptorId != null) request.AddParameter("providerTypeDescriptorId", providerTypeDescriptorId); // query parameter
+					 	if (providerType != null) request.AddParameter("providerType", providerType); // query parameter
 						
 			 // The Accept header selects the readable profile representation for the deserializer
 			 // below.
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.providertypedescriptor.sis.readable+json");
+			 request.AddHeader("Accept", "application/vnd.ed-fi.providertypedescriptor.sis.readable+json");
 			 
 			 
-			 IRestResponse<List<ProviderTypeDescriptor_Readable>> response = client.Execute<List<ProviderTypeDescriptor_Readable>>(path_);
+			 IRestResponse<List<ProviderTypeDescriptor_Readable>> response = client.Execute<List<ProviderTypeDescriptor_Readable>>(request);
 			
 			return response; 
 		}
@@ -96,24 +96,24 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/providerTypeDescriptors", Method.GET);
+			var request = new RestRequest("/providerTypeDescriptors", Method.GET);
 			// This lookup uses the collection path with a query filter, so the result is
 			// deserialized as a single object even though the endpoint returns a list.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				
 			// verify required params are set
 			if(providerTypeDescriptorId == null) 	throw new ArgumentException("API method call is missing required parameters");
 						
 						// The null check above makes this condition always true here.
-						if (providerTypeDescriptorId != null) path_.AddParameter("providerTypeDescriptorId", providerTypeDescriptorId); // query parameter
+						if (providerTypeDescriptorId != null) request.AddParameter("providerTypeDescriptorId", providerTypeDescriptorId); // query parameter
 						
 			 // A null IfNoneMatch is passed through as given; when a matching digest is sent the
 			 // server may answer with no body.
-			 path_.AddHeader("If-None-Match", IfNoneMatch);
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.providertypedescriptor.sis.readable+json");
+			 request.AddHeader("If-None-Match", IfNoneMatch);
+			 request.AddHeader("Accept", "application/vnd.ed-fi.providertypedescriptor.sis.readable+json");
 			 
 			 
-			 IRestResponse<ProviderTypeDescriptor_Readable> response = client.Execute<ProviderTypeDescriptor_Readable>(path_);
+			 IRestResponse<ProviderTypeDescriptor_Readable> response = client.Execute<ProviderTypeDescriptor_Readable>(request);
 			
 			return response; 
 		}
@@ -125,22 +125,22 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 		public IRestResponse PostProviderTypeDescriptors (ProviderTypeDescriptor_Writable body) {
 
 			//create path and map variables
-			var path_ = new RestRequest("/providerTypeDescriptors", Method.POST);
+			var request = new RestRequest("/providerTypeDescriptors", Method.POST);
 			// JSON format must be set before AddBody, which reads it to choose the serializer.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				
 			// verify required params are set
 			if(body == null) 	throw new ArgumentException("API method call is missing required parameters");
 			 // The body is serialized at this point, so changes to it after this line do not reach
 			 // the request.
-			 path_.AddBody(body);
+			 request.AddBody(body);
 						// RestSharp 106 sends this header as the Content-Type, so the body goes out under the
 						// writable media type rather than application/json.
-						path_.AddHeader("Content-Type", "application/vnd.ed-fi.providertypedescriptor.sis.writable+json");
+						request.AddHeader("Content-Type", "application/vnd.ed-fi.providertypedescriptor.sis.writable+json");
 			 
 			 
 			 // The request runs synchronously and the response is returned whatever its status.
-			 IRestResponse response = client.Execute(path_);
+			 IRestResponse response = client.Execute(request);
 			// Header names are compared case-sensitively here, so a differently cased Location
 			// header is ignored.
 			Parameter header = response.Headers.FirstOrDefault(x => x.Name == "Location");
@@ -162,21 +162,21 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/providerTypeDescriptors/{id}", Method.GET);
+			var request = new RestRequest("/providerTypeDescriptors/{id}", Method.GET);
 			// The id goes into the URL path, not the query string, unlike the by-key lookup.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				 // The segment is added before the null check below, so a null id throws only
 				 // after the request is built.
-				 path_.AddUrlSegment("id", id); // path segment
+				 request.AddUrlSegment("id", id); // path segment
 						
 			 if (id == null) throw new ArgumentException("API method call is missing required parameters");
 						 // The header is added even when IfNoneMatch is null.
-						 path_.AddHeader("If-None-Match", IfNoneMatch);
+						 request.AddHeader("If-None-Match", IfNoneMatch);
 			 // Readable profile media type, matching the single-object deserialization below.
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.providertypedescriptor.sis.readable+json");
+			 request.AddHeader("Accept", "application/vnd.ed-fi.providertypedescriptor.sis.readable+json");
 			 
 			 
-			 IRestResponse<ProviderTypeDescriptor_Readable> response = client.Execute<ProviderTypeDescriptor_Readable>(path_);
+			 IRestResponse<ProviderTypeDescriptor_Readable> response = client.Execute<ProviderTypeDescriptor_Readable>(request);
 			
 			return response; 
 		}
@@ -190,26 +190,26 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 		public IRestResponse PutProviderTypeDescriptor (string id, string IfMatch, ProviderTypeDescriptor_Writable body) {
 
 			//create path and map variables
-			var path_ = new RestRequest("/providerTypeDescriptors/{id}", Method.PUT);
+			var request = new RestRequest("/providerTypeDescriptors/{id}", Method.PUT);
 			// JSON format is needed before AddBody serializes the update.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				 // The id in the path selects the resource to replace; the id inside the body is
 				 // not used for routing.
-				 path_.AddUrlSegment("id", id); // path segment
+				 request.AddUrlSegment("id", id); // path segment
 						
 			// verify required params are set
 			if(id == null || body == null) 	throw new ArgumentException("API method call is missing required parameters");
 			 // IfMatch carries the digest last read so the server can reject the update if the
 			 // resource changed since; it is added even when null.
-			 path_.AddHeader("If-Match", IfMatch);
-			 path_.AddBody(body);
+			 request.AddHeader("If-Match", IfMatch);
+			 request.AddBody(body);
 						// Sends the writable media type as the Content-Type header, as the POST does.
-						path_.AddHeader("Content-Type", "application/vnd.ed-fi.providertypedescriptor.sis.writable+json");
+						request.AddHeader("Content-Type", "application/vnd.ed-fi.providertypedescriptor.sis.writable+json");
 			 
 			 
 			 // Executed synchronously; failures come back in the response rather than as
 			 // exceptions.
-			 IRestResponse response = client.Execute(path_);
+			 IRestResponse response = client.Execute(request);
 			Parameter header = response.Headers.FirstOrDefault(x => x.Name == "Location");
 			// Only when the server returns a non-blank Location is the body's id replaced with its
 			// last segment.
@@ -228,21 +228,21 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/providerTypeDescriptors/{id}", Method.DELETE);
+			var request = new RestRequest("/providerTypeDescriptors/{id}", Method.DELETE);
 			// No body is sent, so the JSON format has no effect on this request.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 			 // The id fills the {id} placeholder; it is placed before the null check below.
-			 path_.AddUrlSegment("id", id); // path segment
+			 request.AddUrlSegment("id", id); // path segment
 						
 			 if (id == null) throw new ArgumentException("API method call is missing required parameters");
 						 // Passing the last-read digest lets the server refuse the delete if the
 						 // resource changed since.
-						 path_.AddHeader("If-Match", IfMatch);
+						 request.AddHeader("If-Match", IfMatch);
 			 
 			 
 			 // The response is returned unchecked; callers read its status to learn whether the
 			 // delete succeeded.
-			 IRestResponse response = client.Execute(path_);
+			 IRestResponse response = client.Execute(request);
 			
 			return response; 
 		}

@@ -27,21 +27,21 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/qrisRatingOrganizations", Method.GET);
+			var request = new RestRequest("/qrisRatingOrganizations", Method.GET);
 			// JSON format is set on every request for consistency with the body-carrying methods.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				
 							// Optional paging: a null value is left out of the query string; zero
 							// is sent.
-							if (offset != null) path_.AddParameter("offset", offset); // query parameter
-							if (limit != null) path_.AddParameter("limit", limit); // query parameter
+							if (offset != null) request.AddParameter("offset", offset); // query parameter
+							if (limit != null) request.AddParameter("limit", limit); // query parameter
 						
 			 // Requests the readable profile shape that QrisRatingOrganization_Readable expects.
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.qrisratingorganization.sis.readable+json");
+			 request.AddHeader("Accept", "application/vnd.ed-fi.qrisratingorganization.sis.readable+json");
 			 
 			 
 			 // Network and HTTP errors are reported on the response object, not thrown.
-			 IRestResponse<List<QrisRatingOrganization_Readable>> response = client.Execute<List<QrisRatingOrganization_Readable>>(path_);
+			 IRestResponse<List<QrisRatingOrganization_Readable>> response = client.Execute<List<QrisRatingOrganization_Readable>>(request);
 			
 			return response; 
 		}
@@ -59,23 +59,23 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/qrisRatingOrganizations", Method.GET);
-			path_.RequestFormat = DataFormat.Json;
+			var request = new RestRequest("/qrisRatingOrganizations", Method.GET);
+			request.RequestFormat = DataFormat.Json;
 				
-							if (offset != null) path_.AddParameter("offset", offset); // query parameter
-							if (limit != null) path_.AddParameter("limit", limit); // query parameter
+							if (offset != null) request.AddParameter("offset", offset); // query parameter
+							if (limit != null) request.AddParameter("limit", limit); // query parameter
 					 	// Each filter is only sent when non-null, so an empty string for naming is
 					 	// still sent as a filter.
-					 	if (qrisRatingOrganizationId != null) path_.AddParameter("qrisRatingOrganizationId", qrisRatingOrganizationId); // query parameter
-					 	if (naming != null) path_.AddParameter("naming", naming); // query parameter
-					 	if (numberOfRatingLevels != null) path_.AddParameter("numberOfRatingLevels", numberOfRatingLevels); // query parameter
-					 	if (stateEducationAgencyId != null) path_.AddParameter("stateEducationAgencyId", stateEducationAgencyId); // query parameter
+					 	if (qrisRatingOrganizationId != null) request.AddParameter("qrisRatingOrganizationId", qrisRatingOrganizationId); // query parameter
+					 	if (naming != null) request.AddParameter("naming", naming); // query parameter
+					 	if (numberOfRatingLevels != null) request.AddParameter("numberOfRatingLevels", numberOfRatingLevels); // query parameter
+					 	if (stateEducationAgencyId != null) request.AddParameter("stateEducationAgencyId", stateEducationAgencyId); // query parameter
 						
 			 // Same readable profile media type as the unfiltered overload.
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.qrisratingorganization.sis.readable+json");
+			 request.AddHeader("Accept", "application/vnd.ed-fi.qrisratingorganization.sis.readable+json");
 			 
 			 
-			 IRestResponse<List<QrisRatingOrganization_Readable>> response = client.Execute<List<QrisRatingOrganization_Readable>>(path_);
+			 IRestResponse<List<QrisRatingOrganization_Readable>> response = client.Execute<List<QrisRatingOrganization_Readable>>(request);
 			
 			return response; 
 		}
@@ -89,25 +89,25 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/qrisRatingOrganizations", Method.GET);
+			var request = new RestRequest("/qrisRatingOrganizations", Method.GET);
 			// A by-key lookup against the collection path; the match is filtered through the query
 			// string.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				
 			// verify required params are set
 			if(qrisRatingOrganizationId == null) 	throw new ArgumentException("API method call is missing required parameters");
 						
 						// Always true after the null check above.
-						if (qrisRatingOrganizationId != null) path_.AddParameter("qrisRatingOrganizationId", qrisRatingOrganizationId); // query parameter
+						if (qrisRatingOrganizationId != null) request.AddParameter("qrisRatingOrganizationId", qrisRatingOrganizationId); // query parameter
 						
 			 // IfNoneMatch is sent even when null; a matching digest lets the server skip
 			 // resending the resource.
-			 path_.AddHeader("If-None-Match", IfNoneMatch);
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.qrisratingorganization.sis.readable+json");
+			 request.AddHeader("If-None-Match", IfNoneMatch);
+			 request.AddHeader("Accept", "application/vnd.ed-fi.qrisratingorganization.sis.readable+json");
 			 
 			 
 			 // Deserialized as a single object although the path is the collection endpoint.
-			 IRestResponse<QrisRatingOrganization_Readable> response = client.Execute<QrisRatingOrganization_Readable>(path_);
+			 IRestResponse<QrisRatingOrganization_Readable> response = client.Execute<QrisRatingOrganization_Readable>(request);
 			
 			return response; 
 		}
@@ -119,20 +119,20 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 		public IRestResponse PostQRISRatingOrganizations (QrisRatingOrganization_Writable body) {
 
 			//create path and map variables
-			var path_ = new RestRequest("/qrisRatingOrganizations", Method.POST);
+			var request = new RestRequest("/qrisRatingOrganizations", Method.POST);
 			// Must precede AddBody so the body serializes as JSON.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				
 			// verify required params are set
 			if(body == null) 	throw new ArgumentException("API method call is missing required parameters");
 			 // Serializes the body now; later edits to it are not sent.
-			 path_.AddBody(body);
+			 request.AddBody(body);
 						// RestSharp 106 sends this header as the Content-Type, so the body goes out under the
 						// writable media type rather than application/json.
-						path_.AddHeader("Content-Type", "application/vnd.ed-fi.qrisratingorganization.sis.writable+json");
+						request.AddHeader("Content-Type", "application/vnd.ed-fi.qrisratingorganization.sis.writable+json");
 			 
 			 
-			 IRestResponse response = client.Execute(path_);
+			 IRestResponse response = client.Execute(request);
 			// Only an exactly named "Location" header is read.
 			Parameter header = response.Headers.FirstOrDefault(x => x.Name == "Location");
 			// On a non-blank Location, its last segment becomes body.id, e.g.
@@ -152,21 +152,21 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/qrisRatingOrganizations/{id}", Method.GET);
+			var request = new RestRequest("/qrisRatingOrganizations/{id}", Method.GET);
 			// The id is a path segment here, unlike the integer key filter used by the by-key
 			// lookup.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				 // Added before the null check, which still rejects a null id before any request
 				 // is sent.
-				 path_.AddUrlSegment("id", id); // path segment
+				 request.AddUrlSegment("id", id); // path segment
 						
 			 if (id == null) throw new ArgumentException("API method call is missing required parameters");
-						 path_.AddHeader("If-None-Match", IfNoneMatch);
+						 request.AddHeader("If-None-Match", IfNoneMatch);
 			 // Readable profile for the single-object result.
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.qrisratingorganization.sis.readable+json");
+			 request.AddHeader("Accept", "application/vnd.ed-fi.qrisratingorganization.sis.readable+json");
 			 
 			 
-			 IRestResponse<QrisRatingOrganization_Readable> response = client.Execute<QrisRatingOrganization_Readable>(path_);
+			 IRestResponse<QrisRatingOrganization_Readable> response = client.Execute<QrisRatingOrganization_Readable>(request);
 			
 			return response; 
 		}
@@ -180,23 +180,23 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 		public IRestResponse PutQRISRatingOrganization (string id, string IfMatch, QrisRatingOrganization_Writable body) {
 
 			//create path and map variables
-			var path_ = new RestRequest("/qrisRatingOrganizations/{id}", Method.PUT);
+			var request = new RestRequest("/qrisRatingOrganizations/{id}", Method.PUT);
 			// JSON format must be set before the update body is added.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				 // The path id, not body.id, chooses which resource is replaced.
-				 path_.AddUrlSegment("id", id); // path segment
+				 request.AddUrlSegment("id", id); // path segment
 						
 			// verify required params are set
 			if(id == null || body == null) 	throw new ArgumentException("API method call is missing required parameters");
 			 // IfMatch supplies the last-read digest for optimistic concurrency; a null value is
 			 // still added.
-			 path_.AddHeader("If-Match", IfMatch);
-			 path_.AddBody(body);
+			 request.AddHeader("If-Match", IfMatch);
+			 request.AddBody(body);
 						// Sends the writable media type as the Content-Type header, as the POST does.
-						path_.AddHeader("Content-Type", "application/vnd.ed-fi.qrisratingorganization.sis.writable+json");
+						request.AddHeader("Content-Type", "application/vnd.ed-fi.qrisratingorganization.sis.writable+json");
 			 
 			 
-			 IRestResponse response = client.Execute(path_);
+			 IRestResponse response = client.Execute(request);
 			Parameter header = response.Headers.FirstOrDefault(x => x.Name == "Location");
 			// A returned Location rewrites body.id with its final segment.
 			if (header != null && !string.IsNullOrWhiteSpace(header.Value.ToString()))
@@ -214,19 +214,19 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/qrisRatingOrganizations/{id}", Method.DELETE);
+			var request = new RestRequest("/qrisRatingOrganizations/{id}", Method.DELETE);
 			// No body is sent, so the format setting does not affect this request.
-			path_.RequestFormat = DataFormat.Json;
-			 path_.AddUrlSegment("id", id); // path segment
+			request.RequestFormat = DataFormat.Json;
+			 request.AddUrlSegment("id", id); // path segment
 						
 			 if (id == null) throw new ArgumentException("API method call is missing required parameters");
 						 // With the last-read digest, the server can refuse deleting a changed
 						 // resource.
-						 path_.AddHeader("If-Match", IfMatch);
+						 request.AddHeader("If-Match", IfMatch);
 			 
 			 
 			 // The caller must check the status to know whether the delete took effect.
-			 IRestResponse response = client.Execute(path_);
+			 IRestResponse response = client.Execute(request);
 			
 			return response; 
 		}

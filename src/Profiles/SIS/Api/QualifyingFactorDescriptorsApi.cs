@@ -27,20 +27,20 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/qualifyingFactorDescriptors", Method.GET);
-			path_.RequestFormat = DataFormat.Json;
+			var request = new RestRequest("/qualifyingFactorDescriptors", Method.GET);
+			request.RequestFormat = DataFormat.Json;
 				
 							// Null paging values are omitted so the server default applies; zero
 							// is still sent.
-							if (offset != null) path_.AddParameter("offset", offset); // query parameter
-							if (limit != null) path_.AddParameter("limit", limit); // query parameter
+							if (offset != null) request.AddParameter("offset", offset); // query parameter
+							if (limit != null) request.AddParameter("limit", limit); // query parameter
 						
 			 // Requests the readable profile shape for deserialization.
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.readable+json");
+			 request.AddHeader("Accept", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.readable+json");
 			 
 			 
 			 // Failures surface on the response, not as exceptions.
-			 IRestResponse<List<QualifyingFactorDescriptor_Readable>> response = client.Execute<List<QualifyingFactorDescriptor_Readable>>(path_);
+			 IRestResponse<List<QualifyingFactorDescriptor_Readable>> response = client.Execute<List<QualifyingFactorDescriptor_Readable>>(request);
 			
 			return response; 
 		}
@@ -55,18 +55,18 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/qualifyingFactorDescriptors", Method.GET);
-			path_.RequestFormat = DataFormat.Json;
+			var request = new RestRequest("/qualifyingFactorDescriptors", Method.GET);
+			request.RequestFormat = DataFormat.Json;
 				
-							if (offset != null) path_.AddParameter("offset", offset); // query parameter
-							if (limit != null) path_.AddParameter("limit", limit); // query parameter
+							if (offset != null) request.AddParameter("offset", offset); // query parameter
+							if (limit != null) request.AddParameter("limit", limit); // query parameter
 					 	// The descriptor id filter is only added when given.
-					 	if (qualifyingFactorDescriptorId != null) path_.AddParameter("qualifyingFactorDescriptorId", qualifyingFactorDescriptorId); // query parameter
+					 	if (qualifyingFactorDescriptorId != null) request.AddParameter("qualifyingFactorDescriptorId", qualifyingFactorDescriptorId); // query parameter
 						
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.readable+json");
+			 request.AddHeader("Accept", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.readable+json");
 			 
 			 
-			 IRestResponse<List<QualifyingFactorDescriptor_Readable>> response = client.Execute<List<QualifyingFactorDescriptor_Readable>>(path_);
+			 IRestResponse<List<QualifyingFactorDescriptor_Readable>> response = client.Execute<List<QualifyingFactorDescriptor_Readable>>(request);
 			
 			return response; 
 		}
@@ -80,24 +80,24 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/qualifyingFactorDescriptors", Method.GET);
+			var request = new RestRequest("/qualifyingFactorDescriptors", Method.GET);
 			// By-key lookup through the collection path and a query filter, read back as one
 			// object.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				
 			// verify required params are set
 			if(qualifyingFactorDescriptorId == null) 	throw new ArgumentException("API method call is missing required parameters");
 						
 						// Always true here because of the preceding null check.
-						if (qualifyingFactorDescriptorId != null) path_.AddParameter("qualifyingFactorDescriptorId", qualifyingFactorDescriptorId); // query parameter
+						if (qualifyingFactorDescriptorId != null) request.AddParameter("qualifyingFactorDescriptorId", qualifyingFactorDescriptorId); // query parameter
 						
 			 // Added even when IfNoneMatch is null; a matching digest can yield a response with no
 			 // body.
-			 path_.AddHeader("If-None-Match", IfNoneMatch);
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.readable+json");
+			 request.AddHeader("If-None-Match", IfNoneMatch);
+			 request.AddHeader("Accept", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.readable+json");
 			 
 			 
-			 IRestResponse<QualifyingFactorDescriptor_Readable> response = client.Execute<QualifyingFactorDescriptor_Readable>(path_);
+			 IRestResponse<QualifyingFactorDescriptor_Readable> response = client.Execute<QualifyingFactorDescriptor_Readable>(request);
 			
 			return response; 
 		}
@@ -109,19 +109,19 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 		public IRestResponse PostQualifyingFactorDescriptors (QualifyingFactorDescriptor_Writable body) {
 
 			//create path and map variables
-			var path_ = new RestRequest("/qualifyingFactorDescriptors", Method.POST);
+			var request = new RestRequest("/qualifyingFactorDescriptors", Method.POST);
 			// JSON must be chosen before AddBody serializes.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				
 			// verify required params are set
 			if(body == null) 	throw new ArgumentException("API method call is missing required parameters");
-			 path_.AddBody(body);
+			 request.AddBody(body);
 						// RestSharp 106 sends this header as the Content-Type, so the body goes out under the
 						// writable media type rather than application/json.
-						path_.AddHeader("Content-Type", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.writable+json");
+						request.AddHeader("Content-Type", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.writable+json");
 			 
 			 
-			 IRestResponse response = client.Execute(path_);
+			 IRestResponse response = client.Execute(request);
 			// Only an exactly named "Location" header is considered.
 			Parameter header = response.Headers.FirstOrDefault(x => x.Name == "Location");
 			// A non-blank Location sets body.id to its last segment, e.g.
@@ -141,18 +141,18 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/qualifyingFactorDescriptors/{id}", Method.GET);
-			path_.RequestFormat = DataFormat.Json;
+			var request = new RestRequest("/qualifyingFactorDescriptors/{id}", Method.GET);
+			request.RequestFormat = DataFormat.Json;
 				 // The id fills the path segment; null is rejected on the next line before
 				 // execution.
-				 path_.AddUrlSegment("id", id); // path segment
+				 request.AddUrlSegment("id", id); // path segment
 						
 			 if (id == null) throw new ArgumentException("API method call is missing required parameters");
-						 path_.AddHeader("If-None-Match", IfNoneMatch);
-			 path_.AddHeader("Accept", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.readable+json");
+						 request.AddHeader("If-None-Match", IfNoneMatch);
+			 request.AddHeader("Accept", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.readable+json");
 			 
 			 
-			 IRestResponse<QualifyingFactorDescriptor_Readable> response = client.Execute<QualifyingFactorDescriptor_Readable>(path_);
+			 IRestResponse<QualifyingFactorDescriptor_Readable> response = client.Execute<QualifyingFactorDescriptor_Readable>(request);
 			
 			return response; 
 		}
@@ -166,22 +166,22 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 		public IRestResponse PutQualifyingFactorDescriptor (string id, string IfMatch, QualifyingFactorDescriptor_Writable body) {
 
 			//create path and map variables
-			var path_ = new RestRequest("/qualifyingFactorDescriptors/{id}", Method.PUT);
+			var request = new RestRequest("/qualifyingFactorDescriptors/{id}", Method.PUT);
 			// JSON format precedes AddBody for the update body.
-			path_.RequestFormat = DataFormat.Json;
+			request.RequestFormat = DataFormat.Json;
 				 // The path id selects the resource; body.id is not used for routing.
-				 path_.AddUrlSegment("id", id); // path segment
+				 request.AddUrlSegment("id", id); // path segment
 						
 			// verify required params are set
 			if(id == null || body == null) 	throw new ArgumentException("API method call is missing required parameters");
 			 // The last-read digest guards against overwriting a changed resource; null is still
 			 // sent as a header.
-			 path_.AddHeader("If-Match", IfMatch);
-			 path_.AddBody(body);
-						path_.AddHeader("Content-Type", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.writable+json");
+			 request.AddHeader("If-Match", IfMatch);
+			 request.AddBody(body);
+						request.AddHeader("Content-Type", "application/vnd.ed-fi.qualifyingfactordescriptor.sis.writable+json");
 			 
 			 
-			 IRestResponse response = client.Execute(path_);
+			 IRestResponse response = client.Execute(request);
 			Parameter header = response.Headers.FirstOrDefault(x => x.Name == "Location");
 			// A returned Location rewrites body.id with its final segment.
 			if (header != null && !string.IsNullOrWhiteSpace(header.Value.ToString()))
@@ -199,18 +199,18 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
 			
 			
 			//create path and map variables
-			var path_ = new RestRequest("/qualifyingFactorDescriptors/{id}", Method.DELETE);
+			var request = new RestRequest("/qualifyingFactorDescriptors/{id}", Method.DELETE);
 			// No body accompanies a delete, so this format has no effect.
-			path_.RequestFormat = DataFormat.Json;
-			 path_.AddUrlSegment("id", id); // path segment
+			request.RequestFormat = DataFormat.Json;
+			 request.AddUrlSegment("id", id); // path segment
 						
 			 if (id == null) throw new ArgumentException("API method call is missing required parameters");
 						 // The digest lets the server refuse the delete if the resource changed.
-						 path_.AddHeader("If-Match", IfMatch);
+						 request.AddHeader("If-Match", IfMatch);
 			 
 			 
 			 // The status must be checked by the caller to confirm deletion.
-			 IRestResponse response = client.Execute(path_);
+			 IRestResponse response = client.Execute(request);
 			
 			return response; 
 		}

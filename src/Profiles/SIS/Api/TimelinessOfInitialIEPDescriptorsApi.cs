@@ -34,17 +34,17 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // The path is relative and carries no leading segment, so the client's base URL must
         // already point at the profile's API root.
         var resourcePath = @"/timelinessOfInitialIEPDescriptors";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
         // Null offset or limit are left off the query string entirely, letting the server apply
         // its own defaults rather than sending zero.
-        if (offset != null) param.AddParameter("offset", offset); 
-    if (limit != null) param.AddParameter("limit", limit); 
+        if (offset != null) request.AddParameter("offset", offset); 
+    if (limit != null) request.AddParameter("limit", limit); 
     // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.readable+json");
 
         // The client does not throw on HTTP errors here; callers must check the status and error
         // fields of the returned response themselves.
-        IRestResponse<List<TimelinessOfInitialIEPDescriptor_Readable>> result = client.Execute<List<TimelinessOfInitialIEPDescriptor_Readable>>(param);
+        IRestResponse<List<TimelinessOfInitialIEPDescriptor_Readable>> result = client.Execute<List<TimelinessOfInitialIEPDescriptor_Readable>>(request);
         return result;
     
     }
@@ -62,16 +62,16 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // passing only offset and limit is ambiguous and will not compile unless the third
         // argument is named or given.
         var resourcePath = @"/timelinessOfInitialIEPDescriptors";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
-        if (offset != null) param.AddParameter("offset", offset); 
-    if (limit != null) param.AddParameter("limit", limit); 
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        if (offset != null) request.AddParameter("offset", offset); 
+    if (limit != null) request.AddParameter("limit", limit); 
     // The descriptor id is sent as a query filter, so the result is still a list, empty when
     // nothing matches.
-    if (timelinessOfInitialIEPDescriptorId != null) param.AddParameter("timelinessOfInitialIEPDescriptorId", timelinessOfInitialIEPDescriptorId); 
+    if (timelinessOfInitialIEPDescriptorId != null) request.AddParameter("timelinessOfInitialIEPDescriptorId", timelinessOfInitialIEPDescriptorId); 
     // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.readable+json");
 
-        IRestResponse<List<TimelinessOfInitialIEPDescriptor_Readable>> result = client.Execute<List<TimelinessOfInitialIEPDescriptor_Readable>>(param);
+        IRestResponse<List<TimelinessOfInitialIEPDescriptor_Readable>> result = client.Execute<List<TimelinessOfInitialIEPDescriptor_Readable>>(request);
         return result;
     
     }
@@ -87,17 +87,17 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // The key lookup hits the collection path with a query filter, not the by-id path, even
         // though it returns a single item.
         var resourcePath = @"/timelinessOfInitialIEPDescriptors";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
         // verify required params are set
     if (timelinessOfInitialIEPDescriptorId == null) throw new ArgumentException("API method call is missing required parameters");
         // This check is always true after the throw above; the parameter is always added.
-        if (timelinessOfInitialIEPDescriptorId != null) param.AddParameter("timelinessOfInitialIEPDescriptorId", timelinessOfInitialIEPDescriptorId);
+        if (timelinessOfInitialIEPDescriptorId != null) request.AddParameter("timelinessOfInitialIEPDescriptorId", timelinessOfInitialIEPDescriptorId);
         // header parameters
-    param.AddHeader("If-None-Match", IfNoneMatch);
+    request.AddHeader("If-None-Match", IfNoneMatch);
         // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.readable+json");
 
-        IRestResponse<TimelinessOfInitialIEPDescriptor_Readable> result = client.Execute<TimelinessOfInitialIEPDescriptor_Readable>(param);
+        IRestResponse<TimelinessOfInitialIEPDescriptor_Readable> result = client.Execute<TimelinessOfInitialIEPDescriptor_Readable>(request);
         return result;
     
     }
@@ -110,17 +110,17 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse PostTimelinessOfInitialIEPDescriptors (TimelinessOfInitialIEPDescriptor_Writable body) {
         var resourcePath = @"/timelinessOfInitialIEPDescriptors";
-        var param = new RestRequest(resourcePath, Method.POST) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.POST) { RequestFormat = DataFormat.Json };
         // verify required params are set
         if (body == null) throw new ArgumentException("API method call is missing required parameters");
-        param.AddBody(body);  // http body (model) parameter
+        request.AddBody(body);  // http body (model) parameter
         // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
         // writable media type rather than application/json.
-        param.AddHeader("Content-Type", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.writable+json");
+        request.AddHeader("Content-Type", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.writable+json");
         
         // The body must not carry an id for POST; the server picks create or update from the
         // natural key values.
-        IRestResponse result = client.Execute(param);
+        IRestResponse result = client.Execute(request);
 
         // capture id from location header and add to model, if provided
         var newResourceLocation = result.Headers.FirstOrDefault(x => x.Name == "Location");
@@ -144,20 +144,20 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse<TimelinessOfInitialIEPDescriptor_Readable> GetTimelinessOfInitialIEPDescriptorsById(string id, string IfNoneMatch = null) {
         var resourcePath = @"/timelinessOfInitialIEPDescriptors/{id}";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
         // The id token is filled before the null check below, so AddUrlSegment runs with a null
         // value before the ArgumentException is thrown.
-        param.AddUrlSegment("id", id); // replaces matching token in path
+        request.AddUrlSegment("id", id); // replaces matching token in path
         
 
         // verify required params are set
         if (id == null) throw new ArgumentException("API method call is missing required parameters");
         // header parameters
-    param.AddHeader("If-None-Match", IfNoneMatch);
+    request.AddHeader("If-None-Match", IfNoneMatch);
         // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.readable+json");
 
-        IRestResponse<TimelinessOfInitialIEPDescriptor_Readable> result = client.Execute<TimelinessOfInitialIEPDescriptor_Readable>(param);
+        IRestResponse<TimelinessOfInitialIEPDescriptor_Readable> result = client.Execute<TimelinessOfInitialIEPDescriptor_Readable>(request);
         return result;
     
     }
@@ -172,16 +172,16 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse PutTimelinessOfInitialIEPDescriptor(string id, string IfMatch, TimelinessOfInitialIEPDescriptor_Writable body) {
         var resourcePath = @"/timelinessOfInitialIEPDescriptors/{id}";
-        var param = new RestRequest(resourcePath, Method.PUT) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.PUT) { RequestFormat = DataFormat.Json };
         // verify required params are set
         if (id == null || body == null) throw new ArgumentException("API method call is missing required parameters");
-        param.AddUrlSegment("id", id); // replaces matching token in path
+        request.AddUrlSegment("id", id); // replaces matching token in path
         // header parameters
-    param.AddHeader("If-Match", IfMatch);
-        param.AddBody(body);  // http body (model) parameter
-        param.AddHeader("Content-Type", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.writable+json");
+    request.AddHeader("If-Match", IfMatch);
+        request.AddBody(body);  // http body (model) parameter
+        request.AddHeader("Content-Type", "application/vnd.ed-fi.timelinessofinitialiepdescriptor.sis.writable+json");
         
-        IRestResponse result = client.Execute(param);
+        IRestResponse result = client.Execute(request);
 
         // capture id from location header and add to model, if provided
         var newResourceLocation = result.Headers.FirstOrDefault(x => x.Name == "Location");
@@ -202,14 +202,14 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse DeleteTimelinessOfInitialIEPDescriptorById(string id, string IfMatch = null) {
         var resourcePath = @"/timelinessOfInitialIEPDescriptors/{id}";
-        var param = new RestRequest(resourcePath, Method.DELETE) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.DELETE) { RequestFormat = DataFormat.Json };
         // As in the GET by id, the segment is added before the id is checked for null.
-        param.AddUrlSegment("id", id); // replaces matching token in path
+        request.AddUrlSegment("id", id); // replaces matching token in path
         // verify required params are set
         if (id == null) throw new ArgumentException("API method call is missing required parameters");
         // header parameters
-    param.AddHeader("If-Match", IfMatch);
-        IRestResponse result = client.Execute(param);
+    request.AddHeader("If-Match", IfMatch);
+        IRestResponse result = client.Execute(request);
         return result;
     
     }

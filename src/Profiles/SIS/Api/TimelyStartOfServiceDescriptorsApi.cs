@@ -31,17 +31,17 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     public IRestResponse<List<TimelyStartOfServiceDescriptor_Readable>> GetTimelyStartOfServiceDescriptorsAll(int? offset = null, int? limit = null) {
         // Relative path; the injected client supplies the base URL.
         var resourcePath = @"/timelyStartOfServiceDescriptors";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
         // Only non-null paging values become query parameters, so omitted values fall back to
         // server defaults.
-        if (offset != null) param.AddParameter("offset", offset); 
-    if (limit != null) param.AddParameter("limit", limit); 
+        if (offset != null) request.AddParameter("offset", offset); 
+    if (limit != null) request.AddParameter("limit", limit); 
     // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.readable+json");
 
         // Errors come back inside the response rather than as exceptions, so callers must inspect
         // status and error fields.
-        IRestResponse<List<TimelyStartOfServiceDescriptor_Readable>> result = client.Execute<List<TimelyStartOfServiceDescriptor_Readable>>(param);
+        IRestResponse<List<TimelyStartOfServiceDescriptor_Readable>> result = client.Execute<List<TimelyStartOfServiceDescriptor_Readable>>(request);
         return result;
     
     }
@@ -58,15 +58,15 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // Both overloads accept calls with only offset and limit, so such calls need the third
         // argument named or passed to compile.
         var resourcePath = @"/timelyStartOfServiceDescriptors";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
-        if (offset != null) param.AddParameter("offset", offset); 
-    if (limit != null) param.AddParameter("limit", limit); 
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        if (offset != null) request.AddParameter("offset", offset); 
+    if (limit != null) request.AddParameter("limit", limit); 
     // The id acts as a filter on the collection, so zero or more items come back.
-    if (timelyStartOfServiceDescriptorId != null) param.AddParameter("timelyStartOfServiceDescriptorId", timelyStartOfServiceDescriptorId); 
+    if (timelyStartOfServiceDescriptorId != null) request.AddParameter("timelyStartOfServiceDescriptorId", timelyStartOfServiceDescriptorId); 
     // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.readable+json");
 
-        IRestResponse<List<TimelyStartOfServiceDescriptor_Readable>> result = client.Execute<List<TimelyStartOfServiceDescriptor_Readable>>(param);
+        IRestResponse<List<TimelyStartOfServiceDescriptor_Readable>> result = client.Execute<List<TimelyStartOfServiceDescriptor_Readable>>(request);
         return result;
     
     }
@@ -81,17 +81,17 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     public IRestResponse<TimelyStartOfServiceDescriptor_Readable> GetTimelyStartOfServiceDescriptorByKey(int? timelyStartOfServiceDescriptorId, string IfNoneMatch = null) {
         // The single-item lookup uses the collection path plus a query filter.
         var resourcePath = @"/timelyStartOfServiceDescriptors";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
         // verify required params are set
     if (timelyStartOfServiceDescriptorId == null) throw new ArgumentException("API method call is missing required parameters");
         // Always true after the preceding throw, so the parameter is always added.
-        if (timelyStartOfServiceDescriptorId != null) param.AddParameter("timelyStartOfServiceDescriptorId", timelyStartOfServiceDescriptorId);
+        if (timelyStartOfServiceDescriptorId != null) request.AddParameter("timelyStartOfServiceDescriptorId", timelyStartOfServiceDescriptorId);
         // header parameters
-    param.AddHeader("If-None-Match", IfNoneMatch);
+    request.AddHeader("If-None-Match", IfNoneMatch);
         // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.readable+json");
 
-        IRestResponse<TimelyStartOfServiceDescriptor_Readable> result = client.Execute<TimelyStartOfServiceDescriptor_Readable>(param);
+        IRestResponse<TimelyStartOfServiceDescriptor_Readable> result = client.Execute<TimelyStartOfServiceDescriptor_Readable>(request);
         return result;
     
     }
@@ -104,17 +104,17 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse PostTimelyStartOfServiceDescriptors (TimelyStartOfServiceDescriptor_Writable body) {
         var resourcePath = @"/timelyStartOfServiceDescriptors";
-        var param = new RestRequest(resourcePath, Method.POST) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.POST) { RequestFormat = DataFormat.Json };
         // verify required params are set
         if (body == null) throw new ArgumentException("API method call is missing required parameters");
-        param.AddBody(body);  // http body (model) parameter
+        request.AddBody(body);  // http body (model) parameter
         // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
         // writable media type rather than application/json.
-        param.AddHeader("Content-Type", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.writable+json");
+        request.AddHeader("Content-Type", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.writable+json");
         
         // POST decides between insert and update from natural key values, so the body should not
         // carry an id.
-        IRestResponse result = client.Execute(param);
+        IRestResponse result = client.Execute(request);
 
         // capture id from location header and add to model, if provided
         var newResourceLocation = result.Headers.FirstOrDefault(x => x.Name == "Location");
@@ -137,20 +137,20 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse<TimelyStartOfServiceDescriptor_Readable> GetTimelyStartOfServiceDescriptorsById(string id, string IfNoneMatch = null) {
         var resourcePath = @"/timelyStartOfServiceDescriptors/{id}";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
         // The segment is bound before the null check, so a null id reaches AddUrlSegment first and
         // then throws.
-        param.AddUrlSegment("id", id); // replaces matching token in path
+        request.AddUrlSegment("id", id); // replaces matching token in path
         
 
         // verify required params are set
         if (id == null) throw new ArgumentException("API method call is missing required parameters");
         // header parameters
-    param.AddHeader("If-None-Match", IfNoneMatch);
+    request.AddHeader("If-None-Match", IfNoneMatch);
         // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.readable+json");
 
-        IRestResponse<TimelyStartOfServiceDescriptor_Readable> result = client.Execute<TimelyStartOfServiceDescriptor_Readable>(param);
+        IRestResponse<TimelyStartOfServiceDescriptor_Readable> result = client.Execute<TimelyStartOfServiceDescriptor_Readable>(request);
         return result;
     
     }
@@ -165,17 +165,17 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse PutTimelyStartOfServiceDescriptor(string id, string IfMatch, TimelyStartOfServiceDescriptor_Writable body) {
         var resourcePath = @"/timelyStartOfServiceDescriptors/{id}";
-        var param = new RestRequest(resourcePath, Method.PUT) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.PUT) { RequestFormat = DataFormat.Json };
         // verify required params are set
         if (id == null || body == null) throw new ArgumentException("API method call is missing required parameters");
-        param.AddUrlSegment("id", id); // replaces matching token in path
+        request.AddUrlSegment("id", id); // replaces matching token in path
         // header parameters
-    param.AddHeader("If-Match", IfMatch);
-        param.AddBody(body);  // http body (model) parameter
+    request.AddHeader("If-Match", IfMatch);
+        request.AddBody(body);  // http body (model) parameter
         // Sends the writable media type as the Content-Type header, as the POST does.
-        param.AddHeader("Content-Type", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.writable+json");
+        request.AddHeader("Content-Type", "application/vnd.ed-fi.timelystartofservicedescriptor.sis.writable+json");
         
-        IRestResponse result = client.Execute(param);
+        IRestResponse result = client.Execute(request);
 
         // capture id from location header and add to model, if provided
         var newResourceLocation = result.Headers.FirstOrDefault(x => x.Name == "Location");
@@ -196,14 +196,14 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse DeleteTimelyStartOfServiceDescriptorById(string id, string IfMatch = null) {
         var resourcePath = @"/timelyStartOfServiceDescriptors/{id}";
-        var param = new RestRequest(resourcePath, Method.DELETE) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.DELETE) { RequestFormat = DataFormat.Json };
         // The id is bound into the path before it is checked for null.
-        param.AddUrlSegment("id", id); // replaces matching token in path
+        request.AddUrlSegment("id", id); // replaces matching token in path
         // verify required params are set
         if (id == null) throw new ArgumentException("API method call is missing required parameters");
         // header parameters
-    param.AddHeader("If-Match", IfMatch);
-        IRestResponse result = client.Execute(param);
+    request.AddHeader("If-Match", IfMatch);
+        IRestResponse result = client.Execute(request);
         return result;
     
     }

@@ -31,15 +31,15 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     public IRestResponse<List<TypeOfPlanDescriptor_Readable>> GetTypeOfPlanDescriptorsAll(int? offset = null, int? limit = null) {
         // Relative path resolved against the client's base URL.
         var resourcePath = @"/typeOfPlanDescriptors";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
         // Null paging arguments are left out so the server's defaults apply.
-        if (offset != null) param.AddParameter("offset", offset); 
-    if (limit != null) param.AddParameter("limit", limit); 
+        if (offset != null) request.AddParameter("offset", offset); 
+    if (limit != null) request.AddParameter("limit", limit); 
     // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.typeofplandescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.typeofplandescriptor.sis.readable+json");
 
         // HTTP failures surface in the response object, not as exceptions.
-        IRestResponse<List<TypeOfPlanDescriptor_Readable>> result = client.Execute<List<TypeOfPlanDescriptor_Readable>>(param);
+        IRestResponse<List<TypeOfPlanDescriptor_Readable>> result = client.Execute<List<TypeOfPlanDescriptor_Readable>>(request);
         return result;
     
     }
@@ -56,15 +56,15 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // This overload also matches calls with only offset and limit, so such calls must name or
         // give the third argument to compile.
         var resourcePath = @"/typeOfPlanDescriptors";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
-        if (offset != null) param.AddParameter("offset", offset); 
-    if (limit != null) param.AddParameter("limit", limit); 
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        if (offset != null) request.AddParameter("offset", offset); 
+    if (limit != null) request.AddParameter("limit", limit); 
     // Filtering by descriptor id still yields a list, possibly empty.
-    if (typeOfPlanDescriptorId != null) param.AddParameter("typeOfPlanDescriptorId", typeOfPlanDescriptorId); 
+    if (typeOfPlanDescriptorId != null) request.AddParameter("typeOfPlanDescriptorId", typeOfPlanDescriptorId); 
     // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.typeofplandescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.typeofplandescriptor.sis.readable+json");
 
-        IRestResponse<List<TypeOfPlanDescriptor_Readable>> result = client.Execute<List<TypeOfPlanDescriptor_Readable>>(param);
+        IRestResponse<List<TypeOfPlanDescriptor_Readable>> result = client.Execute<List<TypeOfPlanDescriptor_Readable>>(request);
         return result;
     
     }
@@ -80,17 +80,17 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         // A single item is fetched from the collection path by query filter rather than from the
         // by-id path.
         var resourcePath = @"/typeOfPlanDescriptors";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
         // verify required params are set
     if (typeOfPlanDescriptorId == null) throw new ArgumentException("API method call is missing required parameters");
         // Always true after the throw above, so the parameter is always sent.
-        if (typeOfPlanDescriptorId != null) param.AddParameter("typeOfPlanDescriptorId", typeOfPlanDescriptorId);
+        if (typeOfPlanDescriptorId != null) request.AddParameter("typeOfPlanDescriptorId", typeOfPlanDescriptorId);
         // header parameters
-    param.AddHeader("If-None-Match", IfNoneMatch);
+    request.AddHeader("If-None-Match", IfNoneMatch);
         // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.typeofplandescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.typeofplandescriptor.sis.readable+json");
 
-        IRestResponse<TypeOfPlanDescriptor_Readable> result = client.Execute<TypeOfPlanDescriptor_Readable>(param);
+        IRestResponse<TypeOfPlanDescriptor_Readable> result = client.Execute<TypeOfPlanDescriptor_Readable>(request);
         return result;
     
     }
@@ -103,16 +103,16 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse PostTypeOfPlanDescriptors (TypeOfPlanDescriptor_Writable body) {
         var resourcePath = @"/typeOfPlanDescriptors";
-        var param = new RestRequest(resourcePath, Method.POST) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.POST) { RequestFormat = DataFormat.Json };
         // verify required params are set
         if (body == null) throw new ArgumentException("API method call is missing required parameters");
-        param.AddBody(body);  // http body (model) parameter
+        request.AddBody(body);  // http body (model) parameter
         // RestSharp 106 sends this header as the Content-Type, so the body goes out under the
         // writable media type rather than application/json.
-        param.AddHeader("Content-Type", "application/vnd.ed-fi.typeofplandescriptor.sis.writable+json");
+        request.AddHeader("Content-Type", "application/vnd.ed-fi.typeofplandescriptor.sis.writable+json");
         
         // The server upserts by natural key, so an id in the body should be left unset for POST.
-        IRestResponse result = client.Execute(param);
+        IRestResponse result = client.Execute(request);
 
         // capture id from location header and add to model, if provided
         var newResourceLocation = result.Headers.FirstOrDefault(x => x.Name == "Location");
@@ -135,20 +135,20 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse<TypeOfPlanDescriptor_Readable> GetTypeOfPlanDescriptorsById(string id, string IfNoneMatch = null) {
         var resourcePath = @"/typeOfPlanDescriptors/{id}";
-        var param = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.GET) { RequestFormat = DataFormat.Json };
         // Added before the id null check, so a null id reaches AddUrlSegment first and then
         // throws.
-        param.AddUrlSegment("id", id); // replaces matching token in path
+        request.AddUrlSegment("id", id); // replaces matching token in path
         
 
         // verify required params are set
         if (id == null) throw new ArgumentException("API method call is missing required parameters");
         // header parameters
-    param.AddHeader("If-None-Match", IfNoneMatch);
+    request.AddHeader("If-None-Match", IfNoneMatch);
         // accept header
-        param.AddHeader("Accept", "application/vnd.ed-fi.typeofplandescriptor.sis.readable+json");
+        request.AddHeader("Accept", "application/vnd.ed-fi.typeofplandescriptor.sis.readable+json");
 
-        IRestResponse<TypeOfPlanDescriptor_Readable> result = client.Execute<TypeOfPlanDescriptor_Readable>(param);
+        IRestResponse<TypeOfPlanDescriptor_Readable> result = client.Execute<TypeOfPlanDescriptor_Readable>(request);
         return result;
     
     }
@@ -163,17 +163,17 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse PutTypeOfPlanDescriptor(string id, string IfMatch, TypeOfPlanDescriptor_Writable body) {
         var resourcePath = @"/typeOfPlanDescriptors/{id}";
-        var param = new RestRequest(resourcePath, Method.PUT) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.PUT) { RequestFormat = DataFormat.Json };
         // verify required params are set
         if (id == null || body == null) throw new ArgumentException("API method call is missing required parameters");
-        param.AddUrlSegment("id", id); // replaces matching token in path
+        request.AddUrlSegment("id", id); // replaces matching token in path
         // header parameters
-    param.AddHeader("If-Match", IfMatch);
-        param.AddBody(body);  // http body (model) parameter
+    request.AddHeader("If-Match", IfMatch);
+        request.AddBody(body);  // http body (model) parameter
         // Sends the writable media type as the Content-Type header, as the POST does.
-        param.AddHeader("Content-Type", "application/vnd.ed-fi.typeofplandescriptor.sis.writable+json");
+        request.AddHeader("Content-Type", "application/vnd.ed-fi.typeofplandescriptor.sis.writable+json");
         
-        IRestResponse result = client.Execute(param);
+        IRestResponse result = client.Execute(request);
 
         // capture id from location header and add to model, if provided
         var newResourceLocation = result.Headers.FirstOrDefault(x => x.Name == "Location");
@@ -194,14 +194,14 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
     /// <returns>IRestResponse</returns>
     public IRestResponse DeleteTypeOfPlanDescriptorById(string id, string IfMatch = null) {
         var resourcePath = @"/typeOfPlanDescriptors/{id}";
-        var param = new RestRequest(resourcePath, Method.DELETE) { RequestFormat = DataFormat.Json };
+        var request = new RestRequest(resourcePath, Method.DELETE) { RequestFormat = DataFormat.Json };
         // The id is bound before the null check below.
-        param.AddUrlSegment("id", id); // replaces matching token in path
+        request.AddUrlSegment("id", id); // replaces matching token in path
         // verify required params are set
         if (id == null) throw new ArgumentException("API method call is missing required parameters");
         // header parameters
-    param.AddHeader("If-Match", IfMatch);
-        IRestResponse result = client.Execute(param);
+    request.AddHeader("If-Match", IfMatch);
+        IRestResponse result = client.Execute(request);
         return result;
     
     }
