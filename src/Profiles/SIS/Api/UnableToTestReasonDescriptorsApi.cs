@@ -130,11 +130,11 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
             var response = client.Execute(request);
             // The server reports the new resource's URI in the Location header. Its last path
             // segment is the identifier.
-            var assignedId = response.Headers.FirstOrDefault(x => x.Name == "Location");
+            var locationHeader = response.Headers.FirstOrDefault(x => x.Name == "Location");
             // The caller's body is changed in place. For example, a Location ending in
             // ".../unableToTestReasonDescriptors/abc123" sets body.id to "abc123". If the header
             // is missing or blank, id is left unchanged.
-            if (assignedId != null && !string.IsNullOrWhiteSpace(assignedId.Value.ToString())) body.id = assignedId.Value.ToString().Split('/').Last();
+            if (locationHeader != null && !string.IsNullOrWhiteSpace(locationHeader.Value.ToString())) body.id = locationHeader.Value.ToString().Split('/').Last();
             return response;
         }
         /// <summary>
@@ -192,9 +192,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
             request.AddHeader("Content-Type", "application/vnd.ed-fi.unabletotestreasondescriptor.sis.writable+json");
 
             var response = client.Execute(request);
-            var assignedId = response.Headers.FirstOrDefault(x => x.Name == "Location");
+            var locationHeader = response.Headers.FirstOrDefault(x => x.Name == "Location");
             // If the response has a Location header, the id from it overwrites body.id.
-            if (assignedId != null && !string.IsNullOrWhiteSpace(assignedId.Value.ToString())) body.id = assignedId.Value.ToString().Split('/').Last();
+            if (locationHeader != null && !string.IsNullOrWhiteSpace(locationHeader.Value.ToString())) body.id = locationHeader.Value.ToString().Split('/').Last();
             return response;
         }
 

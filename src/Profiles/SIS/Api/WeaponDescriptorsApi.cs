@@ -126,10 +126,10 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
             request.AddHeader("Content-Type", "application/vnd.ed-fi.weapondescriptor.sis.writable+json");
 
             var response = client.Execute(request);
-            var assignedId = response.Headers.FirstOrDefault(x => x.Name == "Location");
+            var locationHeader = response.Headers.FirstOrDefault(x => x.Name == "Location");
             // This copies the trailing segment of the Location URI into body.id, changing the
             // caller's object. A blank or missing header leaves id unchanged.
-            if (assignedId != null && !string.IsNullOrWhiteSpace(assignedId.Value.ToString())) body.id = assignedId.Value.ToString().Split('/').Last();
+            if (locationHeader != null && !string.IsNullOrWhiteSpace(locationHeader.Value.ToString())) body.id = locationHeader.Value.ToString().Split('/').Last();
             return response;
         }
         /// <summary>
@@ -185,9 +185,9 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api {
             request.AddHeader("Content-Type", "application/vnd.ed-fi.weapondescriptor.sis.writable+json");
 
             var response = client.Execute(request);
-            var assignedId = response.Headers.FirstOrDefault(x => x.Name == "Location");
+            var locationHeader = response.Headers.FirstOrDefault(x => x.Name == "Location");
             // Any id taken from the Location header overwrites the body's id.
-            if (assignedId != null && !string.IsNullOrWhiteSpace(assignedId.Value.ToString())) body.id = assignedId.Value.ToString().Split('/').Last();
+            if (locationHeader != null && !string.IsNullOrWhiteSpace(locationHeader.Value.ToString())) body.id = locationHeader.Value.ToString().Split('/').Last();
             return response;
         }
 
