@@ -22,12 +22,12 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         public IRestResponse<List<StudentCommunityProviderLocationAssociation_Readable>> GetStudentCommunityProviderLocationAssociationsAll(int? offset = null, int? limit = null)
         {
             var resource = "/studentCommunityProviderLocationAssociations";
-            var body = Method.GET;
-            var request = new RestRequest(resource, body);
+            var method = Method.GET;
+            var request = new RestRequest(resource, method);
             request.RequestFormat = DataFormat.Json;
             // A null offset or limit is left out of the query string entirely.
-            if(offset != null){offset = (int)offset;request.AddParameter("offset", offset);} // query parameter
-            if(limit != null){limit = (int)limit;request.AddParameter("limit", limit);} // query parameter
+            if(offset != null){request.AddParameter("offset", offset);} // query parameter
+            if(limit != null){request.AddParameter("limit", limit);} // query parameter
             // The Accept value selects the readable representation of this profile.
             request.AddHeader("Accept", "application/vnd.ed-fi.studentcommunityproviderlocationassociation.sis.readable+json");
             IRestResponse <List<StudentCommunityProviderLocationAssociation_Readable>>response = client.Execute<List <StudentCommunityProviderLocationAssociation_Readable>>(request);
@@ -39,19 +39,19 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 	public IRestResponse<List<StudentCommunityProviderLocationAssociation_Readable>> GetStudentCommunityProviderLocationAssociationsAll(int? offset = null, int? limit = null, DateTime? beginDate = null, int? communityProviderId = null, int? communityProviderLocationId = null, string studentUniqueId = null, DateTime? endDate = null, string reasonExitedDescriptor = null, string enrollmentStatus = null, string id = null)
         {
             var resource = "/studentCommunityProviderLocationAssociations";
-            var body = Method.GET;
-            var request = new RestRequest(resource, body);
+            var method = Method.GET;
+            var request = new RestRequest(resource, method);
             request.RequestFormat = DataFormat.Json;
-            if(offset != null){offset = (int)offset;request.AddParameter("offset", offset);} // query parameter
-            if(limit != null){limit = (int)limit;request.AddParameter("limit", limit);} // query parameter
-            if(beginDate != null){beginDate = (DateTime)beginDate;request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));} // query parameter
-            if(communityProviderId != null){communityProviderId = (int)communityProviderId;request.AddParameter("communityProviderId", communityProviderId);} // query parameter
-            if(communityProviderLocationId != null){communityProviderLocationId = (int)communityProviderLocationId;request.AddParameter("communityProviderLocationId", communityProviderLocationId);} // query parameter
-            if(studentUniqueId != null){studentUniqueId = (string)studentUniqueId;request.AddParameter("studentUniqueId", studentUniqueId);} // query parameter
-            if(endDate != null){endDate = (DateTime)endDate;request.AddParameter("endDate", endDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));} // query parameter
-            if(reasonExitedDescriptor != null){reasonExitedDescriptor = (string)reasonExitedDescriptor;request.AddParameter("reasonExitedDescriptor", reasonExitedDescriptor);} // query parameter
-            if(enrollmentStatus != null){enrollmentStatus = (string)enrollmentStatus;request.AddParameter("enrollmentStatus", enrollmentStatus);} // query parameter
-            if(id != null){id = (string)id;request.AddParameter("id", id);} // query parameter
+            if(offset != null){request.AddParameter("offset", offset);} // query parameter
+            if(limit != null){request.AddParameter("limit", limit);} // query parameter
+            if(beginDate != null){request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));} // query parameter
+            if(communityProviderId != null){request.AddParameter("communityProviderId", communityProviderId);} // query parameter
+            if(communityProviderLocationId != null){request.AddParameter("communityProviderLocationId", communityProviderLocationId);} // query parameter
+            if(studentUniqueId != null){request.AddParameter("studentUniqueId", studentUniqueId);} // query parameter
+            if(endDate != null){request.AddParameter("endDate", endDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));} // query parameter
+            if(reasonExitedDescriptor != null){request.AddParameter("reasonExitedDescriptor", reasonExitedDescriptor);} // query parameter
+            if(enrollmentStatus != null){request.AddParameter("enrollmentStatus", enrollmentStatus);} // query parameter
+            if(id != null){request.AddParameter("id", id);} // query parameter
             request.AddHeader("Accept", "application/vnd.ed-fi.studentcommunityproviderlocationassociation.sis.readable+json");
             IRestResponse <List<StudentCommunityProviderLocationAssociation_Readable>>response = client.Execute<List <StudentCommunityProviderLocationAssociation_Readable>>(request);
 	    return response;
@@ -63,18 +63,18 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 	public IRestResponse<StudentCommunityProviderLocationAssociation_Readable> GetStudentCommunityProviderLocationAssociationByKey(DateTime? beginDate, int? communityProviderId, int? communityProviderLocationId, string studentUniqueId, string IfNoneMatch= null)
         {
             var resource = "/studentCommunityProviderLocationAssociations";
-            var body = Method.GET;
-            var request = new RestRequest(resource, body);
+            var method = Method.GET;
+            var request = new RestRequest(resource, method);
             request.RequestFormat = DataFormat.Json;
 	    // All four natural-key parts must be present, and the check throws before any request is
 	    // built or sent.
 	    if(beginDate == null ||communityProviderId == null ||communityProviderLocationId == null ||studentUniqueId == null){
                 throw new System.ArgumentException("API method call is missing required parameters");
 	    }
-            if(beginDate != null){beginDate = (DateTime)beginDate;request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));} // query parameter
-            if(communityProviderId != null){communityProviderId = (int)communityProviderId;request.AddParameter("communityProviderId", communityProviderId);} // query parameter
-            if(communityProviderLocationId != null){communityProviderLocationId = (int)communityProviderLocationId;request.AddParameter("communityProviderLocationId", communityProviderLocationId);} // query parameter
-            if(studentUniqueId != null){studentUniqueId = (string)studentUniqueId;request.AddParameter("studentUniqueId", studentUniqueId);} // query parameter
+            if(beginDate != null){request.AddParameter("beginDate", beginDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));} // query parameter
+            if(communityProviderId != null){request.AddParameter("communityProviderId", communityProviderId);} // query parameter
+            if(communityProviderLocationId != null){request.AddParameter("communityProviderLocationId", communityProviderLocationId);} // query parameter
+            if(studentUniqueId != null){request.AddParameter("studentUniqueId", studentUniqueId);} // query parameter
             // A previously received ETag here lets HTTP answer 304 Not Modified instead of
             // resending an unchanged record.
             request.AddHeader("If-None-Match", IfNoneMatch);
