@@ -39,7 +39,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<List<AccountCodeDescriptor_Readable>>(request);
 
-            return response as IRestResponse<List<AccountCodeDescriptor_Readable>>;
+            return response;
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<List<AccountCodeDescriptor_Readable>>(request);
 
-            return response as IRestResponse<List<AccountCodeDescriptor_Readable>>;
+            return response;
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<AccountCodeDescriptor_Readable>(request);
 
-            return response as IRestResponse<AccountCodeDescriptor_Readable>;
+            return response;
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
                 body.id = locationHeader.Value.ToString().Split('/').Last();
             }
 
-            return response as IRestResponse;
+            return response;
         }
         /// <summary>
         /// Reads one category by its resource id, which is filled into the {id} route segment.
@@ -163,7 +163,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<AccountCodeDescriptor_Readable>(request);
 
-            return response as IRestResponse<AccountCodeDescriptor_Readable>;
+            return response;
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
                 body.id = locationHeader.Value.ToString().Split('/').Last();
             }
 
-            return response as IRestResponse;
+            return response;
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<List<AccountabilityRating_Readable>>(request);
 
-            return response as IRestResponse<List<AccountabilityRating_Readable>>;
+            return response;
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<List<AccountabilityRating_Readable>>(request);
 
-            return response as IRestResponse<List<AccountabilityRating_Readable>>;
+            return response;
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<AccountabilityRating_Readable>(request);
 
-            return response as IRestResponse<AccountabilityRating_Readable>;
+            return response;
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
                 body.id = locationHeader.Value.ToString().Split('/').Last();
             }
 
-            return response as IRestResponse;
+            return response;
         }
         public IRestResponse<AccountabilityRating_Readable> GetAccountabilityRatingsById (string id, string IfNoneMatch = null)
         {
@@ -198,7 +198,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<AccountabilityRating_Readable>(request);
 
-            return response as IRestResponse<AccountabilityRating_Readable>;
+            return response;
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
                 body.id = locationHeader.Value.ToString().Split('/').Last();
             }
 
-            return response as IRestResponse;
+            return response;
         }
 
         /// <summary>

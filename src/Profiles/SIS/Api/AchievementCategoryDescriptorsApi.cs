@@ -37,7 +37,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<List<AchievementCategoryDescriptor_Readable>>(request);
 
-            return response as IRestResponse<List<AchievementCategoryDescriptor_Readable>>;
+            return response;
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<List<AchievementCategoryDescriptor_Readable>>(request);
 
-            return response as IRestResponse<List<AchievementCategoryDescriptor_Readable>>;
+            return response;
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<AchievementCategoryDescriptor_Readable>(request);
 
-            return response as IRestResponse<AchievementCategoryDescriptor_Readable>;
+            return response;
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
                 body.id = locationHeader.Value.ToString().Split('/').Last();
             }
 
-            return response as IRestResponse;
+            return response;
         }
         /// <summary>
         /// Reads one category by resource id, placed into the {id} route segment.
@@ -151,7 +151,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
 
             var response = client.Execute<AchievementCategoryDescriptor_Readable>(request);
 
-            return response as IRestResponse<AchievementCategoryDescriptor_Readable>;
+            return response;
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
                 body.id = locationHeader.Value.ToString().Split('/').Last();
             }
 
-            return response as IRestResponse;
+            return response;
         }
 
         /// <summary>
