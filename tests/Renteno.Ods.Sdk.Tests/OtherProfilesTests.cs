@@ -79,6 +79,10 @@ namespace Renteno.Ods.Sdk.Tests
             var byKey = api.GetEEMEntityTypeStatusDescriptorByKey(7101);
             Assert.Equal((open, "Open", "uri://eem"), (byKey.Data.id, byKey.Data.codeValue, byKey.Data.@namespace));
 
+            // A read by key without a tag gets the one record, not a list.
+            var active = Store("/eemStatusDescriptors", new EemStatusDescriptor_Readable { eemStatusDescriptorId = 7103, @namespace = "uri://eem", codeValue = "Active", shortDescription = "Active" });
+            Assert.Equal(active, new EemStatusDescriptorsApi(standIn.NewClient()).GetEEMStatusDescriptorByKey(7103).Data.id);
+
             var byId = api.GetEEMEntityTypeStatusDescriptorsById(closed);
             Assert.Equal((7102, "Closed"), (byId.Data.eemEntityTypeStatusDescriptorId.Value, byId.Data.codeValue));
 

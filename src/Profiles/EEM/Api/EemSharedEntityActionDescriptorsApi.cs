@@ -105,7 +105,7 @@ namespace Renteno.Ods.Sdk.Profiles.EEM.Api
              if (eemSharedEntityActionDescriptorId != null) request.AddParameter("eemSharedEntityActionDescriptorId", eemSharedEntityActionDescriptorId); // query parameter
             // With an ETag from an earlier response, the server may answer 304 Not Modified with
             // no body. Data is then null and the cached copy still holds.
-            if (IfNoneMatch != null) request.AddHeader("If-None-Match", IfNoneMatch); // header parameter
+            request.AddHeader("If-None-Match", IfNoneMatch); // header parameter
 
             // Set content type for Accept header
             request.AddHeader("Accept", "application/vnd.ed-fi.eemsharedentityactiondescriptor.eem.readable+json");

@@ -107,7 +107,7 @@ namespace Renteno.Ods.Sdk.Profiles.EEM.Api
              if (eemTitleIStatusDescriptorId != null) request.AddParameter("eemTitleIStatusDescriptorId", eemTitleIStatusDescriptorId); // query parameter
             // With an ETag from an earlier response, the server may answer 304 Not Modified with
             // no body. Data is then null and the caller should keep its cached copy.
-            if (IfNoneMatch != null) request.AddHeader("If-None-Match", IfNoneMatch); // header parameter
+            request.AddHeader("If-None-Match", IfNoneMatch); // header parameter
 
             // Set content type for Accept header
             request.AddHeader("Accept", "application/vnd.ed-fi.eemtitleistatusdescriptor.eem.readable+json");

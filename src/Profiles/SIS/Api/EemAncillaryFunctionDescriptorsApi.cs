@@ -99,9 +99,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         /// <returns>RestSharp.IRestResponse<Renteno.Ods.Sdk.Profiles.SIS.Models.EemAncillaryFunctionDescriptor_Readable></returns>
         public IRestResponse<EemAncillaryFunctionDescriptor_Readable> GetEEMAncillaryFunctionDescriptorByKey(int? eemAncillaryFunctionDescriptorId, string IfNoneMatch = null)
         {
-            // The key lookup hits the collection path rather than an item path. The server is
-            // asked for a list while this method deserializes a single object, so Data depends on
-            // how RestSharp maps that body.
+            // The key lookup hits the collection path rather than an item path. The If-None-Match
+            // header, sent even without a tag, asks for the one record rather than a list.
             var path_ = "/eemAncillaryFunctionDescriptors";
 
             // verify required params are set
@@ -115,7 +114,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if (eemAncillaryFunctionDescriptorId != null) request_.AddParameter("eemAncillaryFunctionDescriptorId", eemAncillaryFunctionDescriptorId); // (query) integer
 
             // headers
-            if(IfNoneMatch != null) header_["If-None-Match"] = IfNoneMatch;
+            header_["If-None-Match"] = IfNoneMatch;
             header_["Accept"] = "application/vnd.ed-fi.eemancillaryfunctiondescriptor.sis.readable+json";
             foreach(var item_ in header_) request_.AddHeader(item_.Key, item_.Value); // header params
 

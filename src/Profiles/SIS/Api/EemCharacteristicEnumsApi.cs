@@ -98,8 +98,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         /// <returns>RestSharp.IRestResponse<Renteno.Ods.Sdk.Profiles.SIS.Models.EemCharacteristicEnum_Readable></returns>
         public IRestResponse<EemCharacteristicEnum_Readable> GetEEMCharacteristicEnumByKey(int? eemCharacteristicEnumId, string IfNoneMatch = null)
         {
-            // The key lookup uses the collection path with a query filter, while the body is read
-            // as a single object.
+            // The key lookup uses the collection path with a query filter. The If-None-Match header,
+            // sent even without a tag, asks for the one record rather than a list.
             var path_ = "/eemCharacteristicEnums";
 
             // verify required params are set
@@ -113,7 +113,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if (eemCharacteristicEnumId != null) request_.AddParameter("eemCharacteristicEnumId", eemCharacteristicEnumId); // (query) integer
 
             // headers
-            if(IfNoneMatch != null) header_["If-None-Match"] = IfNoneMatch;
+            header_["If-None-Match"] = IfNoneMatch;
             header_["Accept"] = "application/vnd.ed-fi.eemcharacteristicenum.sis.readable+json";
             foreach(var item_ in header_) request_.AddHeader(item_.Key, item_.Value); // header params
 

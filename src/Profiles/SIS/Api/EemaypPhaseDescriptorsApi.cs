@@ -81,8 +81,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         /// <returns>RestSharp.IRestResponse<Renteno.Ods.Sdk.Profiles.SIS.Models.EemaypPhaseDescriptor_Readable></returns>
         public IRestResponse<EemaypPhaseDescriptor_Readable> GetEEMAYPPhaseDescriptorByKey(int? eemaypPhaseDescriptorId, string IfNoneMatch = null)
         {
-            // The key lookup uses the collection path with a query filter. The body is read as a
-            // single object even though the server answers a collection query.
+            // The key lookup uses the collection path with a query filter. The If-None-Match header,
+            // sent even without a tag, asks for the one record rather than a list.
             var path_ = "/eemaypPhaseDescriptors";
 
             // verify required params are set
@@ -96,7 +96,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if (eemaypPhaseDescriptorId != null) request_.AddParameter("eemaypPhaseDescriptorId", eemaypPhaseDescriptorId); // (query) integer
 
             // headers
-            if(IfNoneMatch != null) header_["If-None-Match"] = IfNoneMatch;
+            header_["If-None-Match"] = IfNoneMatch;
             header_["Accept"] = "application/vnd.ed-fi.eemaypphasedescriptor.sis.readable+json";
             foreach(var item_ in header_) request_.AddHeader(item_.Key, item_.Value); // header params
 

@@ -81,8 +81,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         /// <returns>RestSharp.IRestResponse<Renteno.Ods.Sdk.Profiles.SIS.Models.EemaypStatusDescriptor_Readable></returns>
         public IRestResponse<EemaypStatusDescriptor_Readable> GetEEMAYPStatusDescriptorByKey(int? eemaypStatusDescriptorId, string IfNoneMatch = null)
         {
-            // The collection path plus a query filter is used for the key lookup, while the body
-            // is read as one object.
+            // The collection path plus a query filter is used for the key lookup. If-None-Match,
+            // sent even without a tag, asks for the one record rather than a list.
             var path_ = "/eemaypStatusDescriptors";
 
             // verify required params are set
@@ -96,7 +96,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if (eemaypStatusDescriptorId != null) request_.AddParameter("eemaypStatusDescriptorId", eemaypStatusDescriptorId); // (query) integer
 
             // headers
-            if(IfNoneMatch != null) header_["If-None-Match"] = IfNoneMatch;
+            header_["If-None-Match"] = IfNoneMatch;
             header_["Accept"] = "application/vnd.ed-fi.eemaypstatusdescriptor.sis.readable+json";
             foreach(var item_ in header_) request_.AddHeader(item_.Key, item_.Value); // header params
 

@@ -81,8 +81,8 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
         /// <returns>RestSharp.IRestResponse<Renteno.Ods.Sdk.Profiles.SIS.Models.EemcgiStatusDescriptor_Readable></returns>
         public IRestResponse<EemcgiStatusDescriptor_Readable> GetEEMCGIStatusDescriptorByKey(int? eemcgiStatusDescriptorId, string IfNoneMatch = null)
         {
-            // The key lookup reuses the collection path and a query filter, but reads the body as
-            // a single object.
+            // The key lookup reuses the collection path and a query filter. If-None-Match, sent
+            // even without a tag, asks for the one record rather than a list.
             var path_ = "/eemcgiStatusDescriptors";
 
             // verify required params are set
@@ -96,7 +96,7 @@ namespace Renteno.Ods.Sdk.Profiles.SIS.Api
             if (eemcgiStatusDescriptorId != null) request_.AddParameter("eemcgiStatusDescriptorId", eemcgiStatusDescriptorId); // (query) integer
 
             // headers
-            if(IfNoneMatch != null) header_["If-None-Match"] = IfNoneMatch;
+            header_["If-None-Match"] = IfNoneMatch;
             header_["Accept"] = "application/vnd.ed-fi.eemcgistatusdescriptor.sis.readable+json";
             foreach(var item_ in header_) request_.AddHeader(item_.Key, item_.Value); // header params
 
