@@ -64,7 +64,7 @@ namespace Renteno.Ods.Sdk.Api
       if (eventDate != null) request.AddParameter("eventDate", eventDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
       if (categoryType != null) request.AddParameter("categoryType", categoryType);
       if (reason != null) request.AddParameter("reason", reason);
-      if (hoursOnLeave != null) request.AddParameter("hoursOnLeave", hoursOnLeave);
+      if (hoursOnLeave != null) request.AddParameter("hoursOnLeave", hoursOnLeave.Value.ToString(CultureInfo.InvariantCulture));
       if (substituteAssigned != null) request.AddParameter("substituteAssigned", substituteAssigned);
       if (id != null) request.AddParameter("id", id);
 

@@ -38,8 +38,8 @@ namespace Renteno.Ods.Sdk.Api
             if (separationReasonDescriptor != null) request.AddParameter("separationReasonDescriptor", separationReasonDescriptor);
             if (department != null) request.AddParameter("department", department);
             if (endDate != null) request.AddParameter("endDate", endDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
-            if (fullTimeEquivalency != null) request.AddParameter("fullTimeEquivalency", fullTimeEquivalency);
-            if (hourlyWage != null) request.AddParameter("hourlyWage", hourlyWage);
+            if (fullTimeEquivalency != null) request.AddParameter("fullTimeEquivalency", fullTimeEquivalency.Value.ToString(CultureInfo.InvariantCulture));
+            if (hourlyWage != null) request.AddParameter("hourlyWage", hourlyWage.Value.ToString(CultureInfo.InvariantCulture));
             if (id != null) request.AddParameter("id", id);
             if (offerDate != null) request.AddParameter("offerDate", offerDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
 

@@ -54,14 +54,14 @@ namespace Renteno.Ods.Sdk.Api
             if (oldEthnicityType != null) request.AddParameter("oldEthnicityType", oldEthnicityType);
             if (citizenshipStatusType != null) request.AddParameter("citizenshipStatusType", citizenshipStatusType);
             if (highestCompletedLevelOfEducationDescriptor != null) request.AddParameter("highestCompletedLevelOfEducationDescriptor", highestCompletedLevelOfEducationDescriptor);
-            if (yearsOfPriorProfessionalExperience != null) request.AddParameter("yearsOfPriorProfessionalExperience", yearsOfPriorProfessionalExperience);
-            if (yearsOfPriorTeachingExperience != null) request.AddParameter("yearsOfPriorTeachingExperience", yearsOfPriorTeachingExperience);
+            if (yearsOfPriorProfessionalExperience != null) request.AddParameter("yearsOfPriorProfessionalExperience", yearsOfPriorProfessionalExperience.Value.ToString(CultureInfo.InvariantCulture));
+            if (yearsOfPriorTeachingExperience != null) request.AddParameter("yearsOfPriorTeachingExperience", yearsOfPriorTeachingExperience.Value.ToString(CultureInfo.InvariantCulture));
             if (loginId != null) request.AddParameter("loginId", loginId);
             if (highlyQualifiedTeacher != null) request.AddParameter("highlyQualifiedTeacher", highlyQualifiedTeacher);
             if (id != null) request.AddParameter("id", id);
             if (educatorEffectivenessDescriptor != null) request.AddParameter("educatorEffectivenessDescriptor", educatorEffectivenessDescriptor);
-            if (newTeacherClassroomManagementProfessionalDevelopment != null) request.AddParameter("newTeacherClassroomManagementProfessionalDevelopment", newTeacherClassroomManagementProfessionalDevelopment);
-            if (newTeacherInstructionalDeliveryProfessionalDevelopment != null) request.AddParameter("newTeacherInstructionalDeliveryProfessionalDevelopment", newTeacherInstructionalDeliveryProfessionalDevelopment);
+            if (newTeacherClassroomManagementProfessionalDevelopment != null) request.AddParameter("newTeacherClassroomManagementProfessionalDevelopment", newTeacherClassroomManagementProfessionalDevelopment.Value.ToString(CultureInfo.InvariantCulture));
+            if (newTeacherInstructionalDeliveryProfessionalDevelopment != null) request.AddParameter("newTeacherInstructionalDeliveryProfessionalDevelopment", newTeacherInstructionalDeliveryProfessionalDevelopment.Value.ToString(CultureInfo.InvariantCulture));
             if (statusDescriptor != null) request.AddParameter("statusDescriptor", statusDescriptor);
             if (userName != null) request.AddParameter("userName", userName);
 

@@ -47,7 +47,7 @@ namespace Renteno.Ods.Sdk.Api
             if (graduationSchoolYear != null) request.AddParameter("graduationSchoolYear", graduationSchoolYear);
             if (schoolYear != null) request.AddParameter("schoolYear", schoolYear);
             if (calendarCode != null) request.AddParameter("calendarCode", calendarCode);
-            if (fullTimeEquivalency != null) request.AddParameter("fullTimeEquivalency", fullTimeEquivalency);
+            if (fullTimeEquivalency != null) request.AddParameter("fullTimeEquivalency", fullTimeEquivalency.Value.ToString(CultureInfo.InvariantCulture));
             if (termCompletionIndicator != null) request.AddParameter("termCompletionIndicator", termCompletionIndicator);
             if (id != null) request.AddParameter("id", id);
             if (enrollmentStatus != null) request.AddParameter("enrollmentStatus", enrollmentStatus);

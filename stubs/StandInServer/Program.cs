@@ -207,9 +207,10 @@ namespace Renteno.Ods.Sdk.StandIn
         private static bool SameValue(JsonNode node, string value)
         {
             if (node == null || node is JsonObject || node is JsonArray) return false;
-            var text = node.GetValueKind() == System.Text.Json.JsonValueKind.String ? node.GetValue<string>() : node.ToJsonString();
+            var isText = node.GetValueKind() == System.Text.Json.JsonValueKind.String;
+            var text = isText ? node.GetValue<string>() : node.ToJsonString();
             if (string.Equals(text, value, StringComparison.OrdinalIgnoreCase)) return true;
-            return TryDate(text, out var stored) && TryDate(value, out var wanted) && stored == wanted;
+            return isText && TryDate(text, out var stored) && TryDate(value, out var wanted) && stored == wanted;
         }
 
         private static bool TryDate(string text, out DateTime date)

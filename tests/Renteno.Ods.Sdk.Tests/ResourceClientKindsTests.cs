@@ -32,7 +32,7 @@ namespace Renteno.Ods.Sdk.Tests
             return body;
         }
 
-        /// <summary>Makes the call under a culture whose date text the stand-in does not read.</summary>
+        /// <summary>Makes the call under a culture whose date and number text the stand-in does not read.</summary>
         private static T InGermanCulture<T>(Func<T> call)
         {
             var culture = CultureInfo.CurrentCulture;
@@ -86,7 +86,7 @@ namespace Renteno.Ods.Sdk.Tests
             Assert.Equal(HttpStatusCode.OK, byKey.StatusCode);
             Assert.Equal(second.id, byKey.Data.id);
 
-            var filtered = InGermanCulture(() => api.GetLeaveEventsAll(staffUniqueId: "S-401", eventDate: new DateTime(2021, 3, 1)));
+            var filtered = InGermanCulture(() => api.GetLeaveEventsAll(staffUniqueId: "S-401", eventDate: new DateTime(2021, 3, 1), hoursOnLeave: 7.5));
             Assert.Equal(first.id, Assert.Single(filtered.Data).id);
         }
 
