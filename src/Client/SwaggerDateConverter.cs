@@ -1,3 +1,4 @@
+using System.Globalization;
 using Newtonsoft.Json.Converters;
 
 namespace Renteno.Ods.Sdk.Client
@@ -10,6 +11,7 @@ namespace Renteno.Ods.Sdk.Client
         public SwaggerDateConverter()
         {
             DateTimeFormat = "yyyy-MM-dd";
+            Culture = CultureInfo.InvariantCulture;
         }
     }
 }
