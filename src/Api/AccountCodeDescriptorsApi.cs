@@ -30,8 +30,8 @@ namespace Renteno.Ods.Sdk.Api
 
         }
         /// <summary>
-        /// Filters are sent only when non-null. beginDate and endDate are DateTime values, so their
-        /// wire format is whatever RestSharp produces when it converts the parameter.
+        /// Filters are sent only when non-null. beginDate and endDate go out as yyyy-MM-dd in the
+        /// invariant culture.
         /// </summary>
         public RestSharp.IRestResponse<System.Collections.Generic.List<Renteno.Ods.Sdk.Models.AccountCodeDescriptor>> GetAccountCodeDescriptorsAll(int? offset = null, int? limit = null, int? accountCodeDescriptorId = null, string accountCodeCategory = null, System.DateTime? beginDate = null, System.DateTime? endDate = null)
         {
